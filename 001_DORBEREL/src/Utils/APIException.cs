@@ -1,0 +1,19 @@
+using System;
+
+namespace DORBEREL.Utils
+{
+    public class APIException : Exception
+    {
+        string message;
+
+        public APIException (string message)
+        {
+            this.message = message;
+        }
+
+        public string Message
+        {
+            get { return message; }
+        }
+    }
+}
