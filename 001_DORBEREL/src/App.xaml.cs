@@ -228,11 +228,11 @@ namespace DORBEREL
 					var model = JsonConvert.DeserializeObject<UpLoadErrorModel>(DependencyService.Get<IStorageService>().Get<string>(error));
 					var md = new ModelBase<UpLoadErrorModel>();
 					md.Data = model;
-					md.Sign = APISignHelper.MakeSign(md);
 					if (Device.RuntimePlatform == Device.Android)
 					{
 						model.DeviceName = DefaultConfig.CurrentAPPInfo.DeviceName + " " + DefaultConfig.CurrentAPPInfo.PhoneModel;
 					}
+					md.Sign = APISignHelper.MakeSign(md);
 					HttpRequest.AsyncPost<ModelBase<UpLoadErrorModel>, APIResult<object>>(APIPath.UpLoadError, md, (result) =>
 					{
 						// The stored log is removed only on success, so a failed upload is retried

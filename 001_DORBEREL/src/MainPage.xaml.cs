@@ -177,7 +177,7 @@ namespace DORBEREL
                 if (eventObj.Code == -1009 || eventObj.Code == -1005)
                 {
 
-                    errView.SetType(PageErrorType.Generic);
+                    errView.SetType(PageErrorType.WebLoadError);
                     errView.IsVisible = true;
                     errView.IsHidden(false);
                     web.IsVisible = false;
@@ -588,7 +588,7 @@ namespace DORBEREL
                                 HttpRequest _net = new HttpRequest();
                                 string payResult = _net.Post("https://api.mch.weixin.qq.com/pay/unifiedorder", payModel.SendString, "");
 
-                                var wxResultModel = XMLReader.DeserializeXML<WxPayResultModel>(payResult.Replace("xml", "WxPayResultModel"));
+                                var wxResultModel = XmlUtility.ToEntity<WxPayResultModel>(payResult.Replace("xml", "WxPayResultModel"));
 
                                 if (wxResultModel.return_code== "SUCCESS" && wxResultModel.result_code == "SUCCESS")
                                 {

@@ -17,7 +17,7 @@ namespace DORBEREL.Utils
 
         public static bool CheckSign(JSCallBackBaseModel<object> data)
         {
-            return data.Sign.Equals(MD5.GetMd5String(string.Format("{0}{1}{2}{3}{4}", data.Ticket, data.Version, data.JSCallType, data.Data.ToJson(), Key)));
+            return data.Sign.Equals(MD5.GetMd5String(string.Format("{0}{1}{2}{3}{4}", data.Ticket, data.Version, (int)data.JSCallType, data.Data.ToJson(), Key)));
         }
     }
 }

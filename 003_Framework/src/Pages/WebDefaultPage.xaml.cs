@@ -1,15 +1,11 @@
 using System;
 using Framework.Control;
 using Framework.Controls;
-using Framework.Z_Resource;
 using Framework.Config;
-using Framework.Helpers;
 using Framework.Model;
 using Framework.Services;
-using Framework.Environment;
 using Xamarin.Forms;
 using Framework.WebView;
-using Framework.Controls.Business;
 using System.Diagnostics;
 using Newtonsoft.Json;
 using Plugin.Connectivity;

@@ -3,7 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Framework.Services;
 using Framework.Controls;
-namespace DORBEREL.Views
+namespace Framework.Controls
 {
     public partial class PageErrorView : ContentView
     {
@@ -20,6 +20,7 @@ namespace DORBEREL.Views
             IniViews(true);
             btn.Clicked += (sender, e) =>
             {
+                web.WebReload();
             };
         }
 
@@ -30,6 +31,7 @@ namespace DORBEREL.Views
             IniViews(isHaveBar);
             btn.Clicked += (sender, e) =>
             {
+                web.WebReload();
             };
         }
 

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Framework.Controls
+{
+    public class DefaultButton : Button
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Framework.Controls.DefaultUI
+{
+    public class DefaultBottomBarView
+    {
+    }
+
+    public class DefaultBottomBarModel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Services
+{
+    public interface IOnlyAndroidServices
+    {
+        void OpenAPK(string path);
+    }
+}

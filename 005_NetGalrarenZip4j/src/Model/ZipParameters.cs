@@ -1,0 +1,26 @@
+// Binding of the Java class net/galraren/zip4j/model/ZipParameters, which this folder names and did not bind: only its peer glue.
+using System;
+using Android.Runtime;
+
+namespace Net.Galraren.Zip4j.Model {
+
+	[global::Android.Runtime.Register ("net/galraren/zip4j/model/ZipParameters", DoNotGenerateAcw=true)]
+	public class ZipParameters : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/galraren/zip4j/model/ZipParameters", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ZipParameters); }
+		}
+
+		protected ZipParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
