@@ -63,6 +63,8 @@ namespace Android.Runtime
         public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => IntPtr.Zero;
         public static IntPtr GetStaticObjectField(IntPtr kls, IntPtr fieldID) => IntPtr.Zero;
+        public static IntPtr GetFieldID(IntPtr jclass, string name, string sig) => IntPtr.Zero;
+        public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => 0;
 
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;

@@ -1,4 +1,4 @@
-// Binding of the Java class net/galraren/zip4j/progress/ProgressMonitor, which this folder names and did not bind: only its peer glue.
+// Binding of the Java class net.galraren.zip4j.progress.ProgressMonitor, which the bound members name; only its peer glue is bound.
 using System;
 using Android.Runtime;
 

@@ -17,7 +17,7 @@ namespace CalraDex.Droid
             // Each Register adds the class under the interfaces it implements.
             DependencyService.Register<AliPayServices>();
             DependencyService.Register<AliPushServices>();
-            DependencyService.Register<AndroidBackPressed>();
+            DependencyService.Register<AndroidBackPressedServices>();
             DependencyService.Register<GetIPServices>();
             DependencyService.Register<LocalPath>();
             DependencyService.Register<WeChatControl>();

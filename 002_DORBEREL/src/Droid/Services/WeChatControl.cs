@@ -34,7 +34,7 @@ namespace DORBEREL.Droid.Services
             }
             else
             {
-                WXEntryActivity.actionLogin("");
+                WXEntryActivity.actionLogin("没有安装微信");
                 Debug.WriteLine("");
             }
         }
