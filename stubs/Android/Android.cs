@@ -1,134 +1,9 @@
-// Stand-in for Mono.Android's Android.App, Android.Content, Android.OS, Android.Graphics,
-// Android.Net, Android.Views, Android.Widget and Android.Util: the Android classes the app (002)
-// calls, doing on this machine what Android would do.
+// Stand-in for Mono.Android's Android.Graphics, Android.Net, Android.Views, Android.Widget,
+// Android.Util and Android.Provider: the Android classes the app (002) calls, doing on this machine
+// what Android would do (a toast is printed).
 using System;
-using System.Collections.Concurrent;
 using Android.Content;
-using Android.Content.PM;
-using Android.OS;
 using Android.Runtime;
-
-namespace Android.App
-{
-    public class Activity : ContextWrapper
-    {
-        public virtual Intent Intent { get; set; }
-        public virtual bool IsFinishing { get; private set; }
-
-        protected virtual void OnCreate(Bundle savedInstanceState) { }
-        protected virtual void OnNewIntent(Intent intent) { }
-        public virtual void OnBackPressed() => Finish();
-        public virtual void Finish() { IsFinishing = true; }
-    }
-
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public sealed class ActivityAttribute : Attribute
-    {
-        public string Name { get; set; }
-        public string Theme { get; set; }
-        public bool Exported { get; set; }
-        public LaunchMode LaunchMode { get; set; }
-    }
-}
-
-namespace Android.Content
-{
-    public abstract class Context : Java.Lang.Object
-    {
-        public abstract Looper MainLooper { get; }
-        public abstract Java.IO.File GetExternalFilesDir(string type);
-    }
-
-    public class ContextWrapper : Context
-    {
-        // The app's external files folder: beside the running program, created on first use as on Android.
-        static readonly string externalFiles = System.IO.Path.Combine(AppContext.BaseDirectory, "external-files");
-
-        public override Looper MainLooper => Looper.MainLooper;
-
-        public override Java.IO.File GetExternalFilesDir(string type)
-        {
-            var dir = type == null ? externalFiles : System.IO.Path.Combine(externalFiles, type);
-            System.IO.Directory.CreateDirectory(dir);
-            return new Java.IO.File(dir);
-        }
-    }
-
-    public class Intent : Java.Lang.Object { }
-}
-
-namespace Android.Content.PM
-{
-    public enum LaunchMode
-    {
-        Multiple = 0,
-        SingleTop = 1,
-    }
-}
-
-namespace Android.OS
-{
-    public sealed class Bundle : Java.Lang.Object { }
-
-    public static class Environment
-    {
-        public static string DirectoryDownloads => "Download";
-    }
-
-    public sealed class Looper : Java.Lang.Object
-    {
-        [ThreadStatic] static Looper current;
-        readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
-
-        public static Looper MainLooper { get; } = new Looper();
-
-        public static void Prepare()
-        {
-            if (current != null)
-                throw new InvalidOperationException("Only one Looper may be created per thread");
-            current = new Looper();
-        }
-
-        // Runs the thread's message queue; like Android's, it does not return while the looper lives.
-        public static void Loop()
-        {
-            var me = current ?? throw new InvalidOperationException("No Looper; Looper.Prepare() wasn't called on this thread.");
-            foreach (var work in me.queue.GetConsumingEnumerable())
-                work();
-        }
-    }
-
-    public class Handler : Java.Lang.Object
-    {
-        readonly ICallback callback;
-
-        public Handler(Looper looper, ICallback callback)
-        {
-            Looper = looper;
-            this.callback = callback;
-        }
-
-        public Looper Looper { get; }
-
-        // Delivers the message to the callback at once (not yet through the looper's queue).
-        public bool SendMessage(Message msg)
-        {
-            callback?.HandleMessage(msg);
-            return true;
-        }
-
-        public interface ICallback : IJavaObject
-        {
-            bool HandleMessage(Message msg);
-        }
-    }
-
-    public sealed class Message : Java.Lang.Object
-    {
-        public int What { get; set; }
-        public Java.Lang.Object Obj { get; set; }
-    }
-}
 
 namespace Android.Graphics
 {
@@ -147,18 +22,28 @@ namespace Android.Graphics
 
 namespace Android.Net
 {
-    public class Uri : Java.Lang.Object
+    public class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
-        Uri(string path) { Path = path; }
+        readonly string text;
 
-        public static Uri Parse(string uriString)
+        Uri(string text) { this.text = text; }
+
+        public static Uri Parse(string uriString) => new Uri(uriString);
+
+        // "file:///..." with the path escaped, as Android's Uri.fromFile.
+        public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(file.AbsolutePath).AbsoluteUri);
+
+        public string Path
         {
-            var uri = new System.Uri(uriString, UriKind.RelativeOrAbsolute);
-            var path = uri.IsAbsoluteUri ? uri.AbsolutePath : uriString.Split('?', '#')[0];
-            return new Uri(System.Uri.UnescapeDataString(path));
+            get
+            {
+                if (System.Uri.TryCreate(text, UriKind.Absolute, out var uri))
+                    return System.Uri.UnescapeDataString(uri.AbsolutePath);
+                return System.Uri.UnescapeDataString(text.Split('?', '#')[0]);
+            }
         }
 
-        public string Path { get; }
+        public override string ToString() => text;
     }
 }
 
@@ -188,16 +73,32 @@ namespace Android.Views
 
     public class View : Java.Lang.Object
     {
+        public View() { }
+        public View(Context context) { Context = context; }
+
+        public Context Context { get; }
         public virtual bool OnTouchEvent(MotionEvent e) => false;
     }
 }
 
 namespace Android.Widget
 {
-    // Imported by 005's CRCUtil.cs; nothing in it is called yet.
+    public enum ToastLength
+    {
+        Short = 0,
+        Long = 1,
+    }
+
+    // Prints its text when shown.
     public class Toast : Java.Lang.Object
     {
+        readonly string text;
+
         protected Toast(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        Toast(string text) { this.text = text; }
+
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text);
+        public virtual void Show() => Console.WriteLine("[Toast] " + text);
     }
 }
 
@@ -207,5 +108,14 @@ namespace Android.Util
     public sealed class Log : Java.Lang.Object
     {
         Log(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
+namespace Android.Provider
+{
+    public static class MediaStore
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
     }
 }

@@ -1,5 +1,6 @@
-// Stand-in for Mono.Android's Java.Lang, Java.IO, Java.Util and Java.Text: the Java classes that
-// 002, 004 and 005 name. Without a JVM, a handle is never set and GetObject finds no peer.
+// Stand-in for Mono.Android's Java.Lang (Object, Thread, exceptions), Java.IO, Java.Util and
+// Java.Text: the Java classes that 002, 004 and 005 name. Without a JVM, a handle is never set and
+// GetObject finds no peer.
 using System;
 using Android.Runtime;
 
@@ -27,6 +28,16 @@ namespace Java.Lang
         public override string ToString() => text ?? base.ToString();
 
         public void Dispose() { handle = IntPtr.Zero; }
+    }
+
+    public class Throwable : System.Exception
+    {
+        public Throwable(string message) : base(message) { }
+    }
+
+    public class Exception : Throwable
+    {
+        public Exception(string message) : base(message) { }
     }
 
     public class Thread : Object

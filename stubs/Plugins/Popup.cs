@@ -52,6 +52,7 @@ namespace Rg.Plugins.Popup.Services
         internal static async Task PushAsync(PopupPage page, bool animate)
         {
             stack.Add(page);
+            System.Console.WriteLine("[Popup] " + page.GetType().FullName);
             page.Parent = Application.Current;
             page.Animation?.Preparing(page.Content, page);
             page.SendAppearing();
@@ -70,6 +71,7 @@ namespace Rg.Plugins.Popup.Services
             }
             var page = stack[stack.Count - 1];
             stack.Remove(page);
+            System.Console.WriteLine("[Popup] closed " + page.GetType().FullName);
             if (animate && page.Animation != null)
             {
                 await page.Animation.Disappearing(page.Content, page);

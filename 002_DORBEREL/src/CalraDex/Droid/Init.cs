@@ -22,6 +22,15 @@ namespace CalraDex.Droid
             DependencyService.Register<LocalPath>();
             DependencyService.Register<WeChatControl>();
             DependencyService.Register<RENREDEXPayServices>();
+            DependencyService.Register<DisplayService>();
+            DependencyService.Register<DeviceInfoServices>();
+            DependencyService.Register<ProgressHUD>();
+            DependencyService.Register<StorageService>();
+            DependencyService.Register<MediaPickerService>();
+            DependencyService.Register<OnlyAndroidServices>();
+            DependencyService.Register<RSAVerifyServices>();
+            DependencyService.Register<WxPayService>();
+            DependencyService.Register<CcbAliPayService>();
         }
     }
 }

@@ -42,14 +42,17 @@ namespace DORBEREL.Droid.wxapi
                 if (resp.WXError == 0)
                 {
                     Console.WriteLine("SUCCESS");
+                    WXEntryActivity.actionPay?.Invoke("SUCCESS");
                 }
                 else if (resp.WXError == -2)
                 {
                     Console.WriteLine("Cancel");
+                    WXEntryActivity.actionPay?.Invoke("Cancel");
                 }
                 else
                 {
                     Console.WriteLine("支付异常");
+                    WXEntryActivity.actionPay?.Invoke("支付异常");
                 }
                 Finish();
             }

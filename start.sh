@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts the shop's API server stand-in, then the app on the Android stand-in; type lines to drive it
+# (see stubs/AndroidHost/Program.cs). The app reaches the server through HTTP_PROXY.
+set -e
+cd "$(dirname "$0")"
+port=${PORT:-8765}
+dotnet build -v q -nologo DORBEREL.sln
+dotnet run --no-build --project stubs/ShopServer "$port" &
+server=$!
+trap 'kill $server' EXIT
+sleep 1
+HTTP_PROXY=http://127.0.0.1:$port dotnet run --no-build --project stubs/AndroidHost

@@ -1,0 +1,124 @@
+// The one short example that does the host's part, as Android does it for the app: it launches the
+// app's launcher activity ([Activity(MainLauncher = true)]) on the main loop and runs the loop, and
+// plays the user and the web page from the lines it reads:
+//   {...}        the page sends this JSON through the bridge callback "APPCall"
+//   back         the back button
+//   tap <text>   taps the button with that text or image, in the top popup, else on the page shown
+//   push <url>   the user opens a push notification carrying that URL
+//   pause        the app goes to the background; resume: it comes back
+//   quit         (or end of input) the app goes to the background and the host ends
+// After a gallery or camera request, the next line is the photo's path (an empty line cancels).
+// Everything the app shows, loads, injects, alerts and toasts is printed by the stand-ins.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Provider;
+using Com.Alibaba.Sdk.Android.Push.Noonesdk;
+using Framework.Controls;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+static class Program
+{
+    static Activity activity;
+
+    static int Main()
+    {
+        Console.SetOut(TextWriter.Synchronized(new StreamWriter(Console.OpenStandardOutput(), new UTF8Encoding(false)) { AutoFlush = true }));
+        Looper.PrepareMainLooper();
+        var main = new Handler(Looper.MainLooper);
+        main.Post(() => activity = Instrumentation.Launch(FindLauncher()));
+        new Thread(() =>
+        {
+            string line;
+            while ((line = Console.In.ReadLine()) != null && line.Trim() != "quit")
+            {
+                var text = line.Trim();
+                main.Post(() => Play(text));
+            }
+            main.Post(() =>
+            {
+                Instrumentation.Pause(activity);
+                Looper.MainLooper.Quit();
+            });
+        }) { IsBackground = true }.Start();
+        Looper.Loop();
+        System.Environment.Exit(0);
+        return 0;
+    }
+
+    // Android finds it in the manifest; here it is the activity marked MainLauncher among the app's assemblies.
+    static Type FindLauncher() => Directory.GetFiles(AppContext.BaseDirectory, "*.dll")
+        .Select(file => { try { return Assembly.Load(AssemblyName.GetAssemblyName(file)); } catch (Exception) { return null; } })
+        .Where(a => a != null && a.GetReferencedAssemblies().Any(r => r.Name == typeof(Activity).Assembly.GetName().Name))
+        .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+        .Single(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+
+    static void Play(string line)
+    {
+        if (Instrumentation.PendingRequests.TryDequeue(out var request))
+            Answer(request, line);
+        else if (line.StartsWith("{"))
+        {
+            var page = Application.Current?.MainPage;
+            var web = page == null ? null : ((IElementController)page).Descendants().OfType<FormsWebView>().FirstOrDefault();
+            if (web != null && Platform.GetRenderer(web)?.View is Android.Webkit.WebView view)
+                view.CallJavascriptInterface("bridge", "invokeAction", "APPCall", line);
+            else
+                Console.WriteLine("[Host] no web view");
+        }
+        else if (line == "back")
+            activity.OnBackPressed();
+        else if (line.StartsWith("tap "))
+            Tap(line.Substring(4).Trim());
+        else if (line.StartsWith("push "))
+            PushServiceFactory.OpenNotification("", "", JsonSerializer.Serialize(new { url = line.Substring(5).Trim() }));
+        else if (line == "pause")
+            Instrumentation.Pause(activity);
+        else if (line == "resume")
+            Instrumentation.Resume(activity);
+        else if (line != "")
+            Console.WriteLine("[Host] ?");
+    }
+
+    // The user picks the photo in the gallery, or the camera takes it; an empty line cancels.
+    static void Answer(Instrumentation.ActivityRequest request, string path)
+    {
+        if (path == "" || !File.Exists(path))
+        {
+            if (path != "")
+                Console.WriteLine("[Host] no file " + path);
+            Instrumentation.SendResult(request, Result.Canceled, null);
+        }
+        else if (request.Intent.Action == MediaStore.ActionImageCapture)
+        {
+            var output = ((Android.Net.Uri)request.Intent.GetParcelableExtra(MediaStore.ExtraOutput)).Path;
+            Directory.CreateDirectory(Path.GetDirectoryName(output));
+            File.Copy(path, output, true);
+            Instrumentation.SendResult(request, Result.Ok, null);
+        }
+        else
+            Instrumentation.SendResult(request, Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(path))));
+    }
+
+    // Only a button the user can see and press.
+    static void Tap(string text)
+    {
+        bool Shown(Element e) => e == null || !(e is VisualElement v) || (v.IsVisible && Shown(e.Parent as VisualElement));
+        Button Find(Element root) => root == null ? null : ((IElementController)root).Descendants().OfType<Button>()
+            .FirstOrDefault(b => (b.Text == text || (b.ImageSource as FileImageSource)?.File == text) && b.IsEnabled && Shown(b));
+        var button = Find(PopupNavigation.PopupStack.LastOrDefault()) ?? Find(Application.Current?.MainPage);
+        if (button == null)
+            Console.WriteLine("[Host] no button " + text);
+        else
+            button.SendClicked();
+    }
+}
