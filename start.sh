@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 port=${PORT:-8765}
-dotnet build -v q -nologo DORBEREL.sln
+dotnet build -v q -nologo -clp:ErrorsOnly DORBEREL.sln
 dotnet run --no-build --project stubs/ShopServer "$port" &
 server=$!
 trap 'kill $server' EXIT
