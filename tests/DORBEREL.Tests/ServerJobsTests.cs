@@ -1,0 +1,187 @@
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DORBEREL.Enum;
+using DORBEREL.Model;
+using DORBEREL.Utils;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace DORBEREL.Tests
+{
+    /// <summary>The jobs that call the shop's API, from the start, against the server stand-in.</summary>
+    public class ServerJobsTests
+    {
+        const string UploadUrl = "http://mobile.shopapp.example/api/UploadImage";
+
+        static string Preferences(AppRun app)
+        {
+            var file = Path.Combine(app.DataDir, "shared_prefs", "DORBEREL.json");
+            return File.Exists(file) ? File.ReadAllText(file) : "";
+        }
+
+        static string Photo()
+        {
+            var path = Path.Combine(Directory.CreateTempSubdirectory("photo").FullName, "photo.jpg");
+            File.WriteAllBytes(path, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+            return path;
+        }
+
+        [Fact]
+        public void StatisticsAreSentOnStartAndOnResume()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            var record = JsonConvert.DeserializeObject<ActiveRecordRequest>(shop.Records("ActiveRecord", 1)[0]);
+            Assert.Equal("1.0.0", record.AppVersion);
+            Assert.False(string.IsNullOrEmpty(record.Device));
+
+            app.Send("pause");
+            app.Send("resume");
+            shop.Records("ActiveRecord", 2);
+        }
+
+        [Fact]
+        public void ANewerVersionPromptsThenDownloadsAndOpensTheApk()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.WaitFor("[Alert] 提示: 有新版本发布了，是否前往更新？ [前往]");
+            app.WaitFor("[HUD] show: 下载进度 100%");
+            var open = app.WaitFor("[Intent] startActivity: android.intent.action.VIEW file://");
+            Assert.EndsWith("dorberel.apk application/vnd.android.package-archive", open);
+            var apk = Directory.GetFiles(app.DataDir, "dorberel.apk", SearchOption.AllDirectories).Single();
+            Assert.Equal(shop.Get("download/dorberel.apk"), File.ReadAllBytes(apk));
+        }
+
+        [Fact]
+        public void ResumeChecksTheVersionAgain()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.WaitFor("[Alert] 提示: 有新版本发布了");
+            shop.SetVersion("1.0.2");
+            app.Send("pause");
+            app.Send("resume");
+            app.WaitFor("[Alert] 提示: 有新版本发布了");
+        }
+
+        [Fact]
+        public void UpdateAppVersionFromThePagePromptsAndDownloads()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.WaitFor("[Alert] 提示: 有新版本发布了");
+            app.WaitFor("[Intent] startActivity: android.intent.action.VIEW");
+            app.Send("{\"JSCallType\":7}");
+            app.WaitFor("[Alert] 提示: 有新版本发布了，是否前往更新？ [前往]");
+            app.WaitFor("[Intent] startActivity: android.intent.action.VIEW");
+            app.WaitFor("[HUD] dismiss");
+        }
+
+        [Fact]
+        public void ErrorsAreUploadedWhenTheHomePageLoadsAndThenRemoved()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":9,\"Data\":[{\"err\":\"x is undefined\",\"url\":\"https://mobile.shop.example/#/cart\"}]}");
+            app.Send("{\"JSCallType\":6}");
+            var log = JsonConvert.DeserializeObject<UpLoadErrorModel>(shop.Records("AppLogSave", 1)[0]);
+            Assert.Equal("x+is+undefined", log.ErrorList.Single().err);
+            Assert.Equal("DORBEREL Stand-in", log.DeviceName);
+            for (int i = 0; i < 100 && Preferences(app).Contains("Error_APP"); i++)
+                Thread.Sleep(100);
+            Assert.DoesNotContain("Error_APP", Preferences(app));
+        }
+
+        [Fact]
+        public void AFailedUploadKeepsTheErrorsForTheNextHomeLoad()
+        {
+            string data;
+            using (var offline = AppRun.AtHome())
+            {
+                data = offline.DataDir;
+                offline.Send("{\"JSCallType\":9,\"Data\":[{\"err\":\"kept\",\"url\":\"u\"}]}");
+                offline.Send("{\"JSCallType\":6}");
+                offline.Answer(JSAPPCallType.IsInstallSoft);
+                Thread.Sleep(1000);
+                Assert.Contains("Error_APP", Preferences(offline));
+            }
+            using var shop = new ShopRun();
+            using var again = new AppRun(data, shop.Proxy);
+            Assert.Contains("kept", shop.Records("AppLogSave", 1)[0]);
+        }
+
+        [Theory]
+        [InlineData(PayEnum.AliPay)]
+        [InlineData(PayEnum.CcbPay)]
+        public void PayThroughTheSdkAnswersItsUnpaidResult(PayEnum type)
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"OrderId\":\"A1001\",\"Type\":" + (int)type + "}}");
+            var answer = app.Answer(JSAPPCallType.BothPay);
+            Assert.False(answer.IsSuccess);
+            Assert.Equal("用户中途取消", answer.Message);
+            Assert.Equal("2", answer.Data);
+            Assert.Contains("A1001", File.ReadAllText(Path.Combine(shop.Root, "data", "orders.json")));
+        }
+
+        [Fact]
+        public void WeChatPayShowsTheErrorOfTheMissingPayServerAndResumeChecksTheOrder()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":3,\"OrderId\":\"W2002\",\"Type\":2}}");
+            app.WaitFor("[Toast] There is an error in XML document");
+
+            shop.MarkPaid("W2002");
+            app.Send("pause");
+            app.Send("resume");
+            var answer = app.Answer(JSAPPCallType.BothPay);
+            Assert.True(answer.IsSuccess);
+            Assert.Equal("支付成功", answer.Message);
+        }
+
+        [Fact]
+        public void AServerErrorCodeShowsItsMessageInTheHud()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"Type\":1}}");
+            app.WaitFor("[Toast] 订单号不能为空");
+        }
+
+        [Theory]
+        [InlineData("PhotoLibrary", "android.intent.action.PICK")]
+        [InlineData("Camera", "android.media.action.IMAGE_CAPTURE")]
+        [InlineData("PickerMore", "android.intent.action.PICK")]
+        public void ThePickedPhotoIsUploadedAndItsUrlAnswered(string type, string action)
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"" + type + "\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":1}}");
+            app.WaitFor("[Intent] startActivityForResult: " + action);
+            var photo = Photo();
+            app.Send(photo);
+            var answer = app.Answer(JSAPPCallType.Camera);
+            Assert.True(answer.IsSuccess);
+            var url = (string)answer.Data;
+            Assert.StartsWith("http://mobile.shopapp.example/uploads/", url);
+            Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+        }
+
+        [Fact]
+        public void AWrongSignIsRefused()
+        {
+            using var shop = new ShopRun();
+            var model = new ModelBase<ActiveRecordRequest> { Data = new ActiveRecordRequest { AppVersion = "1.0.0" } };
+            model.Sign = APISignHelper.MakeSign(model) + "0";
+            APIResult<object> reply = null;
+            new HttpRequest().PostT<ModelBase<ActiveRecordRequest>, APIResult<object>>(shop.Url("api/ActiveRecord"), model, r => reply = r, null, null);
+            Assert.Equal(1, reply.Code);
+            Assert.Equal("签名错误", reply.Message);
+            Assert.False(File.Exists(Path.Combine(shop.Root, "data", "ActiveRecord.jsonl")));
+        }
+    }
+}
