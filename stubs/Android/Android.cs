@@ -78,6 +78,27 @@ namespace Android.Views
 
         public Context Context { get; }
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        ViewStates visibility;
+
+        // A change is printed: it is what the user sees of the view.
+        public ViewStates Visibility
+        {
+            get => visibility;
+            set
+            {
+                if (visibility != value)
+                    Console.WriteLine($"[{GetType().Name}] visibility {value}");
+                visibility = value;
+            }
+        }
+    }
+
+    public enum ViewStates
+    {
+        Visible = 0,
+        Invisible = 4,
+        Gone = 8,
     }
 }
 

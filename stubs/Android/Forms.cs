@@ -297,9 +297,26 @@ namespace Xamarin.Forms.Platform.Android
             OnElementChanged(new ElementChangedEventArgs<TView>(old, Element));
         }
 
-        protected void SetNativeControl(TNativeView control) => Control = control;
+        protected void SetNativeControl(TNativeView control)
+        {
+            Control = control;
+            UpdateVisibility();
+        }
+
         protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
-        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
+
+        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == VisualElement.IsVisibleProperty.PropertyName)
+                UpdateVisibility();
+        }
+
+        // As the real renderers do, the element's IsVisible shows or hides the native view.
+        void UpdateVisibility()
+        {
+            if (Control != null && Element != null)
+                Control.Visibility = Element.IsVisible ? global::Android.Views.ViewStates.Visible : global::Android.Views.ViewStates.Gone;
+        }
     }
 
     // The real one is an AndroidX NestedScrollView; here the chain is cut to View.

@@ -1,6 +1,7 @@
 // Stands in for the shop's API server (mobile.shopapp.example): the five APIPath routes with their
 // sign check, photo uploads, the APK of the current version, stored photos, and one test hook.
 using System.IO.Compression;
+using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using DORBEREL.Model;
@@ -58,7 +59,7 @@ namespace ShopServer
                 if (method != "POST")
                     return NotFound;
 
-                var request = Parse(body);
+                var request = Parse(body) ?? FormOrFile(body);
                 // Test hook: the only way an order becomes paid. Body {"OrderId":"..."}, no sign.
                 if (path.Equals("test/MarkPaid", StringComparison.OrdinalIgnoreCase))
                     return MarkPaid(request);
@@ -164,7 +165,8 @@ namespace ShopServer
 
         void SaveOrders(Dictionary<string, Order> orders) => File.WriteAllText(ordersFile, JsonConvert.SerializeObject(orders, Formatting.Indented));
 
-        // The page's upload URL: {"Base64Image":..} or {"headPicContentBase64":..}, bare or inside Data.
+        // The page's upload URL: {"Base64Image":..} or {"headPicContentBase64":..}, bare or inside Data
+        // (or as form fields, or a multipart file).
         Reply Upload(JObject request)
         {
             string base64 = Photo(request) ?? Photo(request?["Data"] as JObject);
@@ -213,6 +215,22 @@ namespace ShopServer
                 apkBytes = output.ToArray();
             }
             return apkBytes;
+        }
+
+        // A photo upload may also come as form fields (Base64Image=...) or as one multipart file part.
+        static JObject FormOrFile(byte[] body)
+        {
+            string text = Encoding.Latin1.GetString(body);
+            if (text.StartsWith("--"))
+            {
+                string boundary = text.Substring(0, text.IndexOf("\r\n"));
+                int start = text.IndexOf("\r\n\r\n") + 4, end = text.IndexOf("\r\n" + boundary, start);
+                return end < start ? null : new JObject { ["Base64Image"] = Convert.ToBase64String(body, start, end - start) };
+            }
+            var fields = new JObject();
+            foreach (var pair in text.Split('&').Select(p => p.Split('=', 2)).Where(p => p.Length == 2))
+                fields[WebUtility.UrlDecode(pair[0])] = WebUtility.UrlDecode(pair[1]);
+            return fields;
         }
 
         // The body as JSON, read so that re-serializing Data gives back the text the app signed.

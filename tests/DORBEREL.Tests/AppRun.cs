@@ -29,10 +29,11 @@ namespace DORBEREL.Tests
 
         public string DataDir { get; }
 
-        public AppRun(string dataDir = null, string proxy = null)
+        /// <param name="netns">a network namespace to run the app in (see TestNetwork)</param>
+        public AppRun(string dataDir = null, string proxy = null, string netns = null)
         {
             DataDir = dataDir ?? Directory.CreateTempSubdirectory("dorberel").FullName;
-            var start = new ProcessStartInfo("dotnet", HostDll)
+            var start = new ProcessStartInfo(netns == null ? "dotnet" : "ip", (netns == null ? "" : $"netns exec {netns} dotnet ") + HostDll)
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
