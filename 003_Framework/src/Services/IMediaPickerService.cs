@@ -24,7 +24,6 @@ namespace Framework.Services
 
     public enum MediaPickerCameraOption
     {
-        Front,
-        Rear
+        Front
     }
 }
