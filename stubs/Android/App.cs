@@ -119,14 +119,12 @@ namespace Android.App
     public class ProgressDialog : Java.Lang.Object
     {
         string message, shown;
-        bool indeterminate;
         int max = 100, progress;
         ProgressDialogStyle style;
 
         public ProgressDialog(Context context) { }
 
         public bool IsShowing { get; private set; }
-        public bool Indeterminate { set { indeterminate = value; Changed(); } }
         public int Max { set { max = value; Changed(); } }
         public int Progress { set { progress = value; Changed(); } }
 
@@ -159,7 +157,7 @@ namespace Android.App
         {
             if (!IsShowing)
                 return;
-            var line = "[HUD] show: " + message + " " + (style == ProgressDialogStyle.Horizontal && !indeterminate ? progress + "/" + max : "spinner");
+            var line = "[HUD] show: " + message + " " + (style == ProgressDialogStyle.Horizontal ? progress + "/" + max : "spinner");
             lock (this)
                 if (line != shown)
                     Console.WriteLine(shown = line);

@@ -180,7 +180,6 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
 
@@ -197,8 +196,6 @@ namespace Android.Content
         public int ItemCount => items.Count;
 
         public static ClipData NewPlainText(string label, string text) => new ClipData(label, new Item(text));
-        public static ClipData NewRawUri(string label, Android.Net.Uri uri) => new ClipData(label, new Item(uri));
-        public void AddItem(Item item) => items.Add(item);
         public Item GetItemAt(int index) => items[index];
 
         public class Item : Java.Lang.Object
@@ -238,7 +235,6 @@ namespace Android.Content
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed class BroadcastReceiverAttribute : Attribute
     {
-        public bool Enabled { get; set; } = true;
         public bool Exported { get; set; }
         public string Name { get; set; }
     }
@@ -248,7 +244,6 @@ namespace Android.Content
     {
         public IntentFilterAttribute(string[] actions) { Actions = actions; }
         public string[] Actions { get; }
-        public string[] Categories { get; set; }
     }
 }
 

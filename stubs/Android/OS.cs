@@ -28,13 +28,7 @@ namespace Android.OS
         public static class VERSION
         {
             public static string Release => "13";
-            public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
         }
-    }
-
-    public enum BuildVersionCodes
-    {
-        M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30, S = 31, SV2 = 32, Tiramisu = 33,
     }
 
     public sealed class Looper : Java.Lang.Object

@@ -8,7 +8,7 @@ namespace DORBEREL.Droid.Services
     /// <summary>
     /// 打开推送通知时打开通知带的地址
     /// </summary>
-    [BroadcastReceiver(Exported = false)]
+    [BroadcastReceiver(Name = "com.belnovio.app.AliPushReceiver", Exported = false)]
     [IntentFilter(new[] { "com.alibaba.push2.action.NOTIFICATION_OPENED" })]
     public class AliPushReceiver : MessageReceiver
     {
