@@ -8,5 +8,5 @@ dotnet build -v q -nologo -clp:ErrorsOnly DORBEREL.sln
 dotnet run --no-build --project stubs/ShopServer "$port" &
 server=$!
 trap 'kill $server' EXIT
-sleep 1
+until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
 HTTP_PROXY=http://127.0.0.1:$port dotnet run --no-build --project stubs/AndroidHost
