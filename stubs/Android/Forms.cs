@@ -229,20 +229,10 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
+        // As Xamarin.Forms does, the app sleeps when its activity pauses.
         protected internal override void OnPause()
         {
             base.OnPause();
-            Sleep();
-        }
-
-        protected internal override void OnStop()
-        {
-            base.OnStop();
-            Sleep();
-        }
-
-        void Sleep()
-        {
             if (sleeping || !started)
                 return;
             sleeping = true;
