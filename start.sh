@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the shop's API server stand-in, then the app on the Android stand-in; type lines to drive it
-# (see stubs/AndroidHost/Program.cs). The app reaches the server through HTTP_PROXY.
+# (see stubs/AndroidHost/Program.cs). The app reaches the server through HTTP_PROXY, and WeChat's API
+# hosts, which the same server stands in for, through HTTPS_PROXY, trusting its certificate (SSL_CERT_FILE).
 set -e
 cd "$(dirname "$0")"
 port=${PORT:-8765}
@@ -9,4 +10,5 @@ dotnet run --no-build --project stubs/ShopServer "$port" &
 server=$!
 trap 'kill $server' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
-HTTP_PROXY=http://127.0.0.1:$port dotnet run --no-build --project stubs/AndroidHost
+HTTP_PROXY=http://127.0.0.1:$port HTTPS_PROXY=http://127.0.0.1:$port SSL_CERT_FILE="$PWD/stubs/ShopServer/data/weixin.pem" \
+    dotnet run --no-build --project stubs/AndroidHost

@@ -11,6 +11,7 @@ namespace Android.Graphics
     {
         internal Bitmap(byte[] data) { Data = data; }
         internal byte[] Data { get; }
+        public int ByteCount => Data.Length;
     }
 
     public static class BitmapFactory

@@ -1,9 +1,13 @@
 // Stand-in for Mono.Android's Android.App: Activity and its life cycle, ActivityAttribute, Result and
 // ProgressDialog (it prints what it shows). Instrumentation is the stand-in's own: it plays Android's
-// activity manager for the host and tests (launching, pausing and resuming activities, and holding
-// the activity requests that another app would answer).
+// activity manager for the host, tests and the other apps' stand-ins (launching, pausing and resuming
+// activities, starting an activity by its component name, and holding the activity requests that
+// another app would answer).
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
@@ -32,7 +36,11 @@ namespace Android.App
         protected virtual void OnNewIntent(Intent intent) { }
         protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() => Finish();
-        public virtual void Finish() { IsFinishing = true; }
+        public virtual void Finish()
+        {
+            IsFinishing = true;
+            Instrumentation.Finished(this);
+        }
 
         // Another app (camera, gallery) would answer; the request waits in Instrumentation for the host.
         public virtual void StartActivityForResult(Intent intent, int requestCode)
@@ -56,7 +64,12 @@ namespace Android.App
 
     public static class Instrumentation
     {
+        static readonly List<Activity> stack = new List<Activity>();
+
         public static ConcurrentQueue<ActivityRequest> PendingRequests { get; } = new ConcurrentQueue<ActivityRequest>();
+
+        // The activity on top of the app's task.
+        public static Activity Foreground => stack.LastOrDefault();
 
         public static T Launch<T>() where T : Activity, new() => (T)Launch(typeof(T));
 
@@ -68,8 +81,47 @@ namespace Android.App
             activity.OnStart();
             activity.OnResume();
             activity.resumed = true;
+            stack.Add(activity);
             return activity;
         }
+
+        // Another app's intent naming one of this app's activities ([Activity(Name = className)]), as
+        // Android finds it by component: it is created on top. False, and printed, if the app has none.
+        public static bool StartActivity(string className, Intent intent)
+        {
+            var type = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.Name == className);
+            if (type == null)
+            {
+                Console.WriteLine("[Intent] no activity " + className);
+                return false;
+            }
+            if (Foreground != null)
+                Pause(Foreground);
+            var activity = (Activity)Activator.CreateInstance(type);
+            activity.Intent = intent;
+            stack.Add(activity);
+            activity.OnCreate(null);
+            if (!activity.IsFinishing)
+            {
+                activity.OnStart();
+                activity.OnResume();
+                activity.resumed = true;
+            }
+            return true;
+        }
+
+        // A finished activity leaves the task on the main loop; if it was on top, the one below comes back.
+        internal static void Finished(Activity activity) => new Handler(Looper.MainLooper).Post(() =>
+        {
+            bool top = activity == Foreground;
+            if (!stack.Remove(activity))
+                return;
+            Pause(activity);
+            if (top && Foreground != null)
+                Resume(Foreground);
+        });
 
         public static void Pause(Activity activity)
         {

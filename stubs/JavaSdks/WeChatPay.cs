@@ -1,5 +1,5 @@
 // Stand-in for the WeChat OpenSDK binding's pay request (com.tencent.mm.opensdk.modelpay.PayReq);
-// the WeChat app is not installed here, so IWXAPI.SendReq refuses it.
+// IWXAPI.SendReq hands it to the WeChat app's stand-in (WeChat.cs), where the user cancels it.
 namespace Com.Tencent.MM.Opensdk.Modelpay
 {
     public class PayReq : global::Com.Tencent.MM.Opensdk.Modelbase.BaseReq

@@ -11,7 +11,9 @@ while (root != null && !File.Exists(Path.Combine(root, "ShopServer.csproj")))
     root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
 root ??= Directory.GetCurrentDirectory();
 
-var server = new Server(new Routes(root), port);
+var routes = new Routes(root);
+var server = new Server(routes, port);
 server.Start();
-Console.WriteLine($"ShopServer listening on http://127.0.0.1:{server.Port}/ (run the app with HTTP_PROXY=http://127.0.0.1:{server.Port})");
+Console.WriteLine($"ShopServer listening on http://127.0.0.1:{server.Port}/ (run the app with HTTP_PROXY=http://127.0.0.1:{server.Port},"
+    + $" and for WeChat's API hosts HTTPS_PROXY=http://127.0.0.1:{server.Port} SSL_CERT_FILE={Path.GetRelativePath(Directory.GetCurrentDirectory(), routes.WeChat.CertificateFile)})");
 await server.RunAsync();

@@ -37,7 +37,10 @@ namespace ShopServer
             uploadsDir = Path.Combine(dataDir, "uploads");
             ordersFile = Path.Combine(dataDir, "orders.json");
             Directory.CreateDirectory(uploadsDir);
+            WeChat = new WeChat(dataDir);
         }
+
+        public WeChat WeChat { get; }
 
         public Reply Handle(string method, string path, byte[] body)
         {

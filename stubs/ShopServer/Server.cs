@@ -3,8 +3,11 @@
 // (POST http://mobile.shopapp.example/api/VersionInfo HTTP/1.1). System.Net.HttpListener's managed
 // implementation matches such requests only with a "*" or "+" prefix, which listens on every
 // interface, so this reads the request line itself from a TcpListener bound to the loopback address.
+// It also takes CONNECT for WeChat's API hosts (WeChat.cs), which the app calls through HTTPS_PROXY.
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Authentication;
 using System.Text;
 
 namespace ShopServer
@@ -45,60 +48,85 @@ namespace ShopServer
         {
             using (client)
             using (var stream = client.GetStream())
+                Serve(stream, false);
+        }
+
+        // A CONNECT to one of WeChat's hosts opens a tunnel: TLS as that host, then one request inside it.
+        void Serve(Stream stream, bool tunnelled)
+        {
+            try
             {
-                try
+                var input = new BufferedStream(stream);
+                var head = ReadHead(input);
+                if (head == null)
+                    return;
+                var lines = head.Split("\r\n");
+                var requestLine = lines[0].Split(' ');
+                if (requestLine.Length != 3)
                 {
-                    var input = new BufferedStream(stream);
-                    var head = ReadHead(input);
-                    if (head == null)
-                        return;
-                    var lines = head.Split("\r\n");
-                    var requestLine = lines[0].Split(' ');
-                    if (requestLine.Length != 3)
-                    {
-                        Write(stream, new Reply(400, "text/plain", Encoding.UTF8.GetBytes("Bad Request")));
-                        return;
-                    }
-                    var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    foreach (var line in lines.Skip(1))
-                    {
-                        int colon = line.IndexOf(':');
-                        if (colon > 0)
-                            headers[line[..colon].Trim()] = line[(colon + 1)..].Trim();
-                    }
-
-                    var body = Array.Empty<byte>();
-                    if (headers.TryGetValue("Content-Length", out var length) && int.Parse(length) > 0)
-                    {
-                        if (headers.TryGetValue("Expect", out var expect) && expect.Equals("100-continue", StringComparison.OrdinalIgnoreCase))
-                            stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
-                        body = new byte[int.Parse(length)];
-                        input.ReadExactly(body);
-                    }
-
-                    // Proxy form "http://host/path" or origin form "/path" with a Host header.
-                    string target = requestLine[1], host, path;
-                    if (target.StartsWith("http://", StringComparison.OrdinalIgnoreCase))
-                    {
-                        var uri = new Uri(target);
-                        host = uri.Host;
-                        path = uri.AbsolutePath;
-                    }
-                    else
-                    {
-                        host = headers.TryGetValue("Host", out var h) ? h.Split(':')[0] : "";
-                        path = target.Split('?')[0];
-                    }
-
-                    bool ours = host.Equals(Routes.ApiHost, StringComparison.OrdinalIgnoreCase)
-                        || host == "127.0.0.1" || host.Equals("localhost", StringComparison.OrdinalIgnoreCase);
-                    Write(stream, ours ? routes.Handle(requestLine[0], path.TrimStart('/'), body) : Routes.NotFound);
+                    Write(stream, new Reply(400, "text/plain", Encoding.UTF8.GetBytes("Bad Request")));
+                    return;
                 }
-                catch (IOException) { }
-                catch (Exception ex) when (ex is FormatException || ex is UriFormatException)
+                var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                foreach (var line in lines.Skip(1))
                 {
-                    try { Write(stream, new Reply(400, "text/plain", Encoding.UTF8.GetBytes("Bad Request"))); } catch (IOException) { }
+                    int colon = line.IndexOf(':');
+                    if (colon > 0)
+                        headers[line[..colon].Trim()] = line[(colon + 1)..].Trim();
                 }
+
+                if (requestLine[0] == "CONNECT" && !tunnelled)
+                {
+                    if (!WeChat.Hosts.Contains(requestLine[1].Split(':')[0], StringComparer.OrdinalIgnoreCase))
+                    {
+                        Write(stream, Routes.NotFound);
+                        return;
+                    }
+                    stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection Established\r\n\r\n"));
+                    using var tls = new SslStream(stream);
+                    tls.AuthenticateAsServer(routes.WeChat.Certificate);
+                    Serve(tls, true);
+                    return;
+                }
+
+                var body = Array.Empty<byte>();
+                if (headers.TryGetValue("Content-Length", out var length) && int.Parse(length) > 0)
+                {
+                    if (headers.TryGetValue("Expect", out var expect) && expect.Equals("100-continue", StringComparison.OrdinalIgnoreCase))
+                        stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
+                    body = new byte[int.Parse(length)];
+                    input.ReadExactly(body);
+                }
+
+                // Proxy form "http://host/path" or origin form "/path" with a Host header.
+                string target = requestLine[1], host, path;
+                if (target.StartsWith("http://", StringComparison.OrdinalIgnoreCase))
+                {
+                    var uri = new Uri(target);
+                    host = uri.Host;
+                    path = uri.AbsolutePath;
+                }
+                else
+                {
+                    host = headers.TryGetValue("Host", out var h) ? h.Split(':')[0] : "";
+                    path = target.Split('?')[0];
+                }
+
+                if (tunnelled)
+                {
+                    Write(stream, WeChat.Hosts.Contains(host, StringComparer.OrdinalIgnoreCase)
+                        ? routes.WeChat.Handle(requestLine[0], new Uri("https://" + host + target), body) : Routes.NotFound);
+                    return;
+                }
+                bool ours = host.Equals(Routes.ApiHost, StringComparison.OrdinalIgnoreCase)
+                    || host == "127.0.0.1" || host.Equals("localhost", StringComparison.OrdinalIgnoreCase);
+                Write(stream, ours ? routes.Handle(requestLine[0], path.TrimStart('/'), body) : Routes.NotFound);
+            }
+            catch (IOException) { }
+            catch (AuthenticationException) { }
+            catch (Exception ex) when (ex is FormatException || ex is UriFormatException)
+            {
+                try { Write(stream, new Reply(400, "text/plain", Encoding.UTF8.GetBytes("Bad Request"))); } catch (IOException) { }
             }
         }
 
