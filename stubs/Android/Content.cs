@@ -181,6 +181,7 @@ namespace Android.Content
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
+        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
 
         internal string Describe() => string.Join(" ", new[] { Action, Data?.ToString(), Type }.Where(s => s != null));
@@ -196,6 +197,7 @@ namespace Android.Content
         public int ItemCount => items.Count;
 
         public static ClipData NewPlainText(string label, string text) => new ClipData(label, new Item(text));
+        public void AddItem(Item item) => items.Add(item);
         public Item GetItemAt(int index) => items[index];
 
         public class Item : Java.Lang.Object

@@ -4,10 +4,13 @@
 //   {...}        the page sends this JSON through the bridge callback "APPCall"
 //   back         the back button
 //   tap <text>   taps the button with that text or image, in the top popup, else on the page shown
+//                (of a carousel, only the page it shows)
+//   swipe        turns the carousel shown (the guide) to its next page
 //   push <url>   the user opens a push notification carrying that URL
 //   pause        the app goes to the background; resume: it comes back
 //   quit         (or end of input) the app goes to the background and the host ends
-// After a gallery or camera request, the next line is the photo's path (an empty line cancels).
+// After a gallery or camera request, the next line is the photo's path (an empty line cancels);
+// after a multi-pick, it may hold several paths separated by spaces.
 // Everything the app shows, loads, injects, alerts and toasts is printed by the stand-ins.
 using System;
 using System.IO;
@@ -79,6 +82,8 @@ static class Program
             activity.OnBackPressed();
         else if (line.StartsWith("tap "))
             Tap(line.Substring(4).Trim());
+        else if (line == "swipe")
+            Swipe();
         else if (line.StartsWith("push "))
             PushServiceFactory.OpenNotification("", "", JsonSerializer.Serialize(new { url = line.Substring(5).Trim() }));
         else if (line == "pause")
@@ -90,12 +95,16 @@ static class Program
     }
 
     // The user picks the photo in the gallery, or the camera takes it; an empty line cancels.
+    // A multi-pick may take several photos: the gallery answers them as ClipData, as Android's does.
     static void Answer(Instrumentation.ActivityRequest request, string path)
     {
-        if (path == "" || !File.Exists(path))
+        var paths = request.Intent.GetBooleanExtra(Intent.ExtraAllowMultiple, false)
+            ? path.Split(' ', StringSplitOptions.RemoveEmptyEntries) : new[] { path };
+        var missing = paths.FirstOrDefault(p => !File.Exists(p));
+        if (path == "" || missing != null)
         {
             if (path != "")
-                Console.WriteLine("[Host] no file " + path);
+                Console.WriteLine("[Host] no file " + missing);
             Instrumentation.SendResult(request, Result.Canceled, null);
         }
         else if (request.Intent.Action == MediaStore.ActionImageCapture)
@@ -105,8 +114,15 @@ static class Program
             File.Copy(path, output, true);
             Instrumentation.SendResult(request, Result.Ok, null);
         }
+        else if (paths.Length > 1)
+        {
+            var clip = new ClipData("", new ClipData.Item(Android.Net.Uri.FromFile(new Java.IO.File(paths[0]))));
+            foreach (var more in paths.Skip(1))
+                clip.AddItem(new ClipData.Item(Android.Net.Uri.FromFile(new Java.IO.File(more))));
+            Instrumentation.SendResult(request, Result.Ok, new Intent { ClipData = clip });
+        }
         else
-            Instrumentation.SendResult(request, Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(path))));
+            Instrumentation.SendResult(request, Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(paths[0]))));
     }
 
     // Only a button the user can see and press.
@@ -115,10 +131,26 @@ static class Program
         bool Shown(Element e) => e == null || !(e is VisualElement v) || (v.IsVisible && Shown(e.Parent as VisualElement));
         Button Find(Element root) => root == null ? null : ((IElementController)root).Descendants().OfType<Button>()
             .FirstOrDefault(b => (b.Text == text || (b.ImageSource as FileImageSource)?.File == text) && b.IsEnabled && Shown(b));
-        var button = Find(PopupNavigation.PopupStack.LastOrDefault()) ?? Find(Application.Current?.MainPage);
+        var page = Application.Current?.MainPage;
+        var button = Find(PopupNavigation.PopupStack.LastOrDefault()) ?? Find(page is CarouselPage carousel ? carousel.CurrentPage : page);
         if (button == null)
             Console.WriteLine("[Host] no button " + text);
         else
             button.SendClicked();
+    }
+
+    // The user swipes the carousel shown to its next page; at the last page it stays.
+    static void Swipe()
+    {
+        if (!(Application.Current?.MainPage is CarouselPage carousel))
+        {
+            Console.WriteLine("[Host] no carousel");
+            return;
+        }
+        var index = carousel.Children.IndexOf(carousel.CurrentPage);
+        var last = index + 1 == carousel.Children.Count;
+        if (!last)
+            carousel.CurrentPage = carousel.Children[++index];
+        Console.WriteLine($"[Host] guide page {index + 1}/{carousel.Children.Count}" + (last ? " is the last: it stays" : ""));
     }
 }
