@@ -17,6 +17,10 @@ namespace DORBEREL.Tests
                 data = app.DataDir;
                 app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
                 app.Send("tap 开启生活");
+                app.WaitFor("[Host] no button 开启生活");
+                app.Send("swipe");
+                app.Send("swipe");
+                app.Send("tap 开启生活");
                 app.WaitFor("[Page] DORBEREL.MainPage");
             }
             using (var again = new AppRun(data))
@@ -29,6 +33,8 @@ namespace DORBEREL.Tests
         public void HomePageLoadAndTheBridgeAnswerIsInstallSoft()
         {
             using var app = new AppRun();
+            app.Send("swipe");
+            app.Send("swipe");
             app.Send("tap 开启生活");
             var onLoad = app.Answer(JSAPPCallType.IsInstallSoft);
             Assert.Equal("[{\"Name\":\"weixin\",\"IsInstall\":false}]", JsonConvert.SerializeObject(onLoad.Data));
@@ -125,6 +131,8 @@ namespace DORBEREL.Tests
             using var app = new AppRun();
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
             app.Send("push https://mobile.shop.example/item/8");
+            app.Send("swipe");
+            app.Send("swipe");
             app.Send("tap 开启生活");
             app.Answer(JSAPPCallType.IsInstallSoft);
             app.WaitFor("[WebView] loadUrl https://mobile.shop.example/item/8");

@@ -111,11 +111,13 @@ namespace DORBEREL.Tests
             return answer;
         }
 
-        /// <summary>Starts the app, taps through the guide and waits for the home page to load.</summary>
+        /// <summary>Starts the app, swipes and taps through the guide and waits for the home page to load.</summary>
         public static AppRun AtHome(string proxy = null)
         {
             var app = new AppRun(proxy: proxy);
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
+            app.Send("swipe");
+            app.Send("swipe");
             app.Send("tap 开启生活");
             app.Answer(Enum.JSAPPCallType.IsInstallSoft);
             return app;

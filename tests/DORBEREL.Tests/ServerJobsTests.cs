@@ -20,10 +20,10 @@ namespace DORBEREL.Tests
             return File.Exists(file) ? File.ReadAllText(file) : "";
         }
 
-        static string Photo()
+        static string Photo(int first = 0)
         {
             var path = Path.Combine(Directory.CreateTempSubdirectory("photo").FullName, "photo.jpg");
-            File.WriteAllBytes(path, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+            File.WriteAllBytes(path, Enumerable.Range(first, 3000).Select(i => (byte)i).ToArray());
             return path;
         }
 
@@ -169,6 +169,22 @@ namespace DORBEREL.Tests
             var url = (string)answer.Data;
             Assert.StartsWith("http://mobile.shopapp.example/uploads/", url);
             Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+        }
+
+        [Fact]
+        public void PickerMoreUploadsEachPickedPhotoAndAnswersItsUrl()
+        {
+            using var shop = new ShopRun();
+            using var app = AppRun.AtHome(shop.Proxy);
+            app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"PickerMore\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":3}}");
+            app.WaitFor("[Intent] startActivityForResult: android.intent.action.PICK");
+            var photos = new[] { Photo(1), Photo(2), Photo(3) };
+            app.Send(string.Join(" ", photos));
+            foreach (var photo in photos)
+            {
+                var url = (string)app.Answer(JSAPPCallType.Camera).Data;
+                Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+            }
         }
 
         [Fact]
