@@ -40,6 +40,9 @@ namespace ShopServer
 
         public string CertificateFile { get; }
 
+        // Set only by a test's own call: then each code is taken as used already.
+        public bool CodesUsed { get; set; }
+
         public Reply Handle(string method, Uri uri, byte[] body)
         {
             var query = HttpUtility.ParseQueryString(uri.Query);
@@ -64,7 +67,7 @@ namespace ShopServer
         {
             if (string.IsNullOrEmpty(code))
                 return Json(new { errcode = 41008, errmsg = "missing code" });
-            if (!usedCodes.Add(code))
+            if (!usedCodes.Add(code) || CodesUsed)
                 return Json(new { errcode = 40163, errmsg = "code been used" });
             string token = Guid.NewGuid().ToString("N");
             string openId = OpenId(appId);

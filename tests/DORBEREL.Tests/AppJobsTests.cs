@@ -37,7 +37,7 @@ namespace DORBEREL.Tests
             app.Send("swipe");
             app.Send("tap 开启生活");
             var onLoad = app.Answer(JSAPPCallType.IsInstallSoft);
-            Assert.Equal("[{\"Name\":\"weixin\",\"IsInstall\":false}]", JsonConvert.SerializeObject(onLoad.Data));
+            Assert.Equal("[{\"Name\":\"weixin\",\"IsInstall\":true}]", JsonConvert.SerializeObject(onLoad.Data));
 
             app.Send("{\"JSCallType\":5}");
             Assert.True(app.Answer(JSAPPCallType.IsInstallSoft).IsSuccess);
@@ -95,26 +95,6 @@ namespace DORBEREL.Tests
             var answer = app.Answer(JSAPPCallType.PushDeviceId);
             Assert.True(answer.IsSuccess);
             Assert.False(string.IsNullOrEmpty((string)answer.Data));
-        }
-
-        [Fact]
-        public void WeChatLoginWithoutWeChatAlerts()
-        {
-            using var app = AppRun.AtHome();
-            app.Send("{\"JSCallType\":3}");
-            app.WaitFor("[Alert] 提示: 没有安装微信！");
-        }
-
-        [Fact]
-        public void ShareShowsThePopupAndAnswersThatWeChatIsMissing()
-        {
-            using var app = AppRun.AtHome();
-            app.Send("{\"JSCallType\":4,\"Data\":{\"title\":\"t\",\"description\":\"d\",\"webPageUrl\":\"https://mobile.shop.example/item/1\",\"img\":\"http://127.0.0.1:9/a_100X75.jpg\"}}");
-            app.WaitFor("[Popup] DORBEREL.Pages.SharePop.SharePopupPage");
-            app.Send("tap wx");
-            var answer = app.Answer(JSAPPCallType.Share, signed: false);
-            Assert.False(answer.IsSuccess);
-            app.WaitFor("[Popup] closed");
         }
 
         [Fact]

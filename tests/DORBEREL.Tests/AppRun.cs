@@ -30,7 +30,8 @@ namespace DORBEREL.Tests
         public string DataDir { get; }
 
         /// <param name="netns">a network namespace to run the app in (see TestNetwork)</param>
-        public AppRun(string dataDir = null, string proxy = null, string netns = null)
+        /// <param name="certFile">the certificate the app trusts for WeChat's API hosts (ShopRun.CertFile)</param>
+        public AppRun(string dataDir = null, string proxy = null, string netns = null, string certFile = null)
         {
             DataDir = dataDir ?? Directory.CreateTempSubdirectory("dorberel").FullName;
             var start = new ProcessStartInfo(netns == null ? "dotnet" : "ip", (netns == null ? "" : $"netns exec {netns} dotnet ") + HostDll)
@@ -41,7 +42,9 @@ namespace DORBEREL.Tests
                 UseShellExecute = false,
             };
             start.Environment["ANDROID_DATA"] = DataDir;
-            start.Environment["HTTP_PROXY"] = proxy ?? "http://127.0.0.1:9";
+            start.Environment["HTTP_PROXY"] = start.Environment["HTTPS_PROXY"] = proxy ?? "http://127.0.0.1:9";
+            if (certFile != null)
+                start.Environment["SSL_CERT_FILE"] = certFile;
             process = Process.Start(start);
             process.StandardInput.AutoFlush = true;
             process.OutputDataReceived += (sender, e) => { lock (lines) lines.Add(e.Data ?? ""); };
@@ -112,9 +115,9 @@ namespace DORBEREL.Tests
         }
 
         /// <summary>Starts the app, swipes and taps through the guide and waits for the home page to load.</summary>
-        public static AppRun AtHome(string proxy = null)
+        public static AppRun AtHome(string proxy = null, string certFile = null)
         {
-            var app = new AppRun(proxy: proxy);
+            var app = new AppRun(proxy: proxy, certFile: certFile);
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
             app.Send("swipe");
             app.Send("swipe");

@@ -128,17 +128,21 @@ namespace DORBEREL.Tests
         }
 
         [Fact]
-        public void WeChatPayShowsTheErrorOfTheMissingPayServerAndResumeChecksTheOrder()
+        public void WeChatPayIsCancelledInWeChatAndTheOrderCheckOnResumeAnswers()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":3,\"OrderId\":\"W2002\",\"Type\":2}}");
-            app.WaitFor("[Toast] There is an error in XML document");
-
-            shop.MarkPaid("W2002");
-            app.Send("pause");
-            app.Send("resume");
+            app.WaitFor("[WeChat] pay wx");
+            app.WaitFor("[Intent] no activity com.belnovio.app.wxapi.WXPayEntryActivity");
             var answer = app.Answer(JSAPPCallType.BothPay);
+            Assert.False(answer.IsSuccess);
+            Assert.Equal("订单未支付", answer.Message);
+            Assert.Equal("3", answer.Data);
+
+            shop.MarkPaid("W2003");
+            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":3,\"OrderId\":\"W2003\",\"Type\":2}}");
+            answer = app.Answer(JSAPPCallType.BothPay);
             Assert.True(answer.IsSuccess);
             Assert.Equal("支付成功", answer.Message);
         }

@@ -18,10 +18,15 @@ namespace DORBEREL.Tests
         public ShopRun(string version = "1.0.1")
         {
             SetVersion(version);
-            server = new Server(new Routes(Root), 0);
+            Routes = new Routes(Root);
+            server = new Server(Routes, 0);
             server.Start();
             _ = server.RunAsync();
         }
+
+        public Routes Routes { get; }
+
+        public string CertFile => Routes.WeChat.CertificateFile;
 
         public string Proxy => "http://127.0.0.1:" + server.Port;
 
