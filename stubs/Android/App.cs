@@ -89,9 +89,7 @@ namespace Android.App
         // Android finds it by component: it is created on top. False, and printed, if the app has none.
         public static bool StartActivity(string className, Intent intent)
         {
-            var type = AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                .FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.Name == className);
+            var type = FindActivity(a => a.Name == className).FirstOrDefault();
             if (type == null)
             {
                 Console.WriteLine("[Intent] no activity " + className);
@@ -111,6 +109,13 @@ namespace Android.App
             }
             return true;
         }
+
+        // The app's activities whose [Activity] matches, among the loaded assemblies that use Android: what
+        // Android reads from the app's manifest.
+        public static IEnumerable<Type> FindActivity(Func<ActivityAttribute, bool> match) => AppDomain.CurrentDomain.GetAssemblies()
+            .Where(a => a.GetReferencedAssemblies().Any(r => r.Name == typeof(Activity).Assembly.GetName().Name))
+            .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+            .Where(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>() is ActivityAttribute a && match(a));
 
         // A finished activity leaves the task on the main loop; if it was on top, the one below comes back.
         internal static void Finished(Activity activity) => new Handler(Looper.MainLooper).Post(() =>

@@ -58,12 +58,14 @@ static class Program
         return 0;
     }
 
-    // Android finds it in the manifest; here it is the activity marked MainLauncher among the app's assemblies.
-    static Type FindLauncher() => Directory.GetFiles(AppContext.BaseDirectory, "*.dll")
-        .Select(file => { try { return Assembly.Load(AssemblyName.GetAssemblyName(file)); } catch (Exception) { return null; } })
-        .Where(a => a != null && a.GetReferencedAssemblies().Any(r => r.Name == typeof(Activity).Assembly.GetName().Name))
-        .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-        .Single(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+    // Android finds it in the manifest; here it is the activity marked MainLauncher among the app's assemblies,
+    // loaded first from the host's folder.
+    static Type FindLauncher()
+    {
+        foreach (var file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+            try { Assembly.Load(AssemblyName.GetAssemblyName(file)); } catch (Exception) { }
+        return Instrumentation.FindActivity(a => a.MainLauncher).Single();
+    }
 
     static void Play(string line)
     {

@@ -18,9 +18,7 @@ namespace DORBEREL.Tests
                 app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
                 app.Send("tap 开启生活");
                 app.WaitFor("[Host] no button 开启生活");
-                app.Send("swipe");
-                app.Send("swipe");
-                app.Send("tap 开启生活");
+                app.LeaveGuide();
                 app.WaitFor("[Page] DORBEREL.MainPage");
             }
             using (var again = new AppRun(data))
@@ -33,9 +31,7 @@ namespace DORBEREL.Tests
         public void HomePageLoadAndTheBridgeAnswerIsInstallSoft()
         {
             using var app = new AppRun();
-            app.Send("swipe");
-            app.Send("swipe");
-            app.Send("tap 开启生活");
+            app.LeaveGuide();
             var onLoad = app.Answer(JSAPPCallType.IsInstallSoft);
             Assert.Equal("[{\"Name\":\"weixin\",\"IsInstall\":true}]", JsonConvert.SerializeObject(onLoad.Data));
 
@@ -111,9 +107,7 @@ namespace DORBEREL.Tests
             using var app = new AppRun();
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
             app.Send("push https://mobile.shop.example/item/8");
-            app.Send("swipe");
-            app.Send("swipe");
-            app.Send("tap 开启生活");
+            app.LeaveGuide();
             app.Answer(JSAPPCallType.IsInstallSoft);
             app.WaitFor("[WebView] loadUrl https://mobile.shop.example/item/8");
         }

@@ -119,11 +119,17 @@ namespace DORBEREL.Tests
         {
             var app = new AppRun(proxy: proxy, certFile: certFile);
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
-            app.Send("swipe");
-            app.Send("swipe");
-            app.Send("tap 开启生活");
+            app.LeaveGuide();
             app.Answer(Enum.JSAPPCallType.IsInstallSoft);
             return app;
+        }
+
+        /// <summary>Swipes the guide to its last page and taps 开启生活 there.</summary>
+        public void LeaveGuide()
+        {
+            Send("swipe");
+            Send("swipe");
+            Send("tap 开启生活");
         }
 
         public void Dispose()

@@ -11,9 +11,7 @@ namespace DORBEREL.Tests
             using var network = new TestNetwork();
             using var app = new AppRun(netns: network.Name);
             app.WaitFor("[Page] DORBEREL.Pages.GuideAndroidLoadingPage");
-            app.Send("swipe");
-            app.Send("swipe");
-            app.Send("tap 开启生活");
+            app.LeaveGuide();
             app.WaitFor("[WebView] visibility Gone");
             app.Send("tap 刷新");
             app.WaitFor("[WebView] reload");

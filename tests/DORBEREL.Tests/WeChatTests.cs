@@ -50,7 +50,6 @@ namespace DORBEREL.Tests
         public void ShareToAFriendAndToMomentsSendsTheThumbAndAnswersSuccess()
         {
             using var shop = new ShopRun();
-            Directory.CreateDirectory(Path.Combine(shop.Root, "data", "uploads"));
             File.WriteAllBytes(Path.Combine(shop.Root, "data", "uploads", "item_100X75.jpg"), new byte[300]);
             File.WriteAllBytes(Path.Combine(shop.Root, "data", "uploads", "item_800X600.jpg"), new byte[4800]);
             using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
