@@ -138,10 +138,10 @@ namespace DORBEREL
 		public static void CheckVersion(APPUpdateModel model)
 		{
 			string version = model.Version;
-			// Versions are compared as integers by turning each dot into a zero, e.g. "1.2.3"
-			// becomes 10203 and "1.2.4" becomes 10204.
-			int currVersion = DefaultConfig.CurrentAPPInfo.Version.Replace('.', '0').ToInt();
-			int getVersion = model.Version.Replace('.', '0').ToInt();
+			// Versions are compared segment by segment, a missing segment counting as 0, so "1.3"
+			// is newer than "1.2.10" and "1.0" equals "1.0.0".
+			Version currVersion = DefaultConfig.CurrentAPPInfo.Version.ToVersion();
+			Version getVersion = model.Version.ToVersion();
 			Device.BeginInvokeOnMainThread(async () =>
 			{
 				if (currVersion < getVersion)

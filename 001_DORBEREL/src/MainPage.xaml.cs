@@ -291,9 +291,9 @@ namespace DORBEREL
                 });
                     
             }, (httpCode) => {
-
+                DependencyService.Get<IProgressHUD>().showError(httpCode.ToString());
             }, (ex) => {
-
+                DependencyService.Get<IProgressHUD>().showError(ex.Message);
             });
             TmpOrderId = "";
         }
@@ -329,7 +329,14 @@ namespace DORBEREL
                 if (backResult.ContainsKey("errcode") == false)
                 {
                     model.Data = GetUserInfo(backResult);
-                    model.Success("获取个人信息成功");
+                    if (model.Data != null)
+                    {
+                        model.Success("获取个人信息成功");
+                    }
+                    else
+                    {
+                        model.Failed("失败");
+                    }
                 }
                 else
                 {
@@ -442,7 +449,7 @@ namespace DORBEREL
                         DefaultConfig.AppInfo = result.Data;
                         if (DefaultConfig.AppInfo.Version == model.Version)
                         {
-                            if (int.Parse(DefaultConfig.CurrentAPPInfo.Version.Replace('.', '0')) < int.Parse(model.Version.Replace('.', '0')))
+                            if (DefaultConfig.CurrentAPPInfo.Version.ToVersion() < model.Version.ToVersion())
                             {
                                 DisplayAlert("提示", "有新版本发布了，是否前往更新？", "前往", "取消").ContinueWith(arg => {
                                     if (arg.Result)
@@ -561,6 +568,12 @@ namespace DORBEREL
 
                             }
 
+                            if (!isSuccess)
+                            {
+                                DependencyService.Get<IProgressHUD>().showError("支付信息验签失败");
+                                return;
+                            }
+
                             if (model.Type == PayEnum.AliPay)
                             {
                                 PayReturnModel payModel = JsonConvert.DeserializeObject<PayReturnModel>(reslut);
@@ -607,6 +620,10 @@ namespace DORBEREL
                                         send.Sign = JSSignHelper.MakeSign(send);
                                         CheckOrderStatus(send);
                                     });
+                                }
+                                else
+                                {
+                                    DependencyService.Get<IProgressHUD>().showError("微信支付下单失败");
                                 }
                             }
                             else if (model.Type == PayEnum.CcbPay)
@@ -686,8 +703,10 @@ namespace DORBEREL
                 HttpRequest.AsyncPost<ModelBase<object>, APIResult<string>>(model.Url, sendModel, (result) => {
                     if (result.Code == 0)
                     {
-
+                        DependencyService.Get<IProgressHUD>().dismiss();
                         back.Data = result.Data;
+                        back.Sign = JSSignHelper.MakeSign(back);
+                        APPCallBack(JsonConvert.SerializeObject(back));
                     }
                     else
                     {

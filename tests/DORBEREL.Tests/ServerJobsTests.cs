@@ -1,10 +1,14 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using DORBEREL.Enum;
 using DORBEREL.Model;
+using DORBEREL.Services;
 using DORBEREL.Utils;
 using Newtonsoft.Json;
+using Xamarin.Forms;
 using Xunit;
 
 namespace DORBEREL.Tests
@@ -45,6 +49,8 @@ namespace DORBEREL.Tests
         public void ANewerVersionPromptsThenDownloadsAndOpensTheApk()
         {
             using var shop = new ShopRun();
+            // Its last read leaves less than half a percent, which must not count as 100 before it arrives.
+            File.WriteAllBytes(Path.Combine(shop.Root, "data", "dorberel.apk"), new byte[2 * 1024 * 1024 + 10]);
             using var app = AppRun.AtHome(shop.Proxy);
             app.WaitFor("[Alert] 提示: 有新版本发布了，是否前往更新？ [前往]");
             app.WaitFor("[HUD] show: 下载进度 100%");
@@ -52,6 +58,8 @@ namespace DORBEREL.Tests
             Assert.EndsWith("dorberel.apk application/vnd.android.package-archive", open);
             var apk = Directory.GetFiles(app.DataDir, "dorberel.apk", SearchOption.AllDirectories).Single();
             Assert.Equal(shop.Get("download/dorberel.apk"), File.ReadAllBytes(apk));
+            Thread.Sleep(1000);
+            Assert.Single(app.LinesSince(0), line => line.StartsWith("[Intent] startActivity: android.intent.action.VIEW"));
         }
 
         [Fact]
@@ -61,6 +69,11 @@ namespace DORBEREL.Tests
             using var app = AppRun.AtHome(shop.Proxy);
             app.WaitFor("[Alert] 提示: 有新版本发布了");
             shop.SetVersion("1.0.2");
+            app.Send("pause");
+            app.Send("resume");
+            app.WaitFor("[Alert] 提示: 有新版本发布了");
+
+            shop.SetVersion("1.1");
             app.Send("pause");
             app.Send("resume");
             app.WaitFor("[Alert] 提示: 有新版本发布了");
@@ -112,39 +125,47 @@ namespace DORBEREL.Tests
             Assert.Contains("kept", shop.Records("AppLogSave", 1)[0]);
         }
 
-        [Theory]
-        [InlineData(PayEnum.AliPay)]
-        [InlineData(PayEnum.CcbPay)]
-        public void PayThroughTheSdkAnswersItsUnpaidResult(PayEnum type)
-        {
-            using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
-            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"OrderId\":\"A1001\",\"Type\":" + (int)type + "}}");
-            var answer = app.Answer(JSAPPCallType.BothPay);
-            Assert.False(answer.IsSuccess);
-            Assert.Equal("用户中途取消", answer.Message);
-            Assert.Equal("2", answer.Data);
-            Assert.Contains("A1001", File.ReadAllText(Path.Combine(shop.Root, "data", "orders.json")));
-        }
-
+        /// <summary>
+        /// The stand-in cannot sign the pay data with the shop's key, so no pay SDK is started; the
+        /// order check on resume then answers the page.
+        /// </summary>
         [Fact]
-        public void WeChatPayIsCancelledInWeChatAndTheOrderCheckOnResumeAnswers()
+        public void PayDataFailingItsSignCheckIsNotPaidAndTheOrderCheckOnResumeAnswers()
         {
             using var shop = new ShopRun();
             using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
-            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":3,\"OrderId\":\"W2002\",\"Type\":2}}");
-            app.WaitFor("[WeChat] pay wx");
-            app.WaitFor("[Intent] no activity com.belnovio.app.wxapi.WXPayEntryActivity");
+            app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"OrderId\":\"A1001\",\"Type\":1}}");
+            app.WaitFor("[Toast] 支付信息验签失败");
+            Assert.Contains("A1001", File.ReadAllText(Path.Combine(shop.Root, "data", "orders.json")));
+            app.Send("pause");
+            app.Send("resume");
             var answer = app.Answer(JSAPPCallType.BothPay);
             Assert.False(answer.IsSuccess);
             Assert.Equal("订单未支付", answer.Message);
-            Assert.Equal("3", answer.Data);
+            Assert.Equal("2", answer.Data);
 
             shop.MarkPaid("W2003");
             app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":3,\"OrderId\":\"W2003\",\"Type\":2}}");
+            app.WaitFor("[Toast] 支付信息验签失败");
+            app.Send("pause");
+            app.Send("resume");
             answer = app.Answer(JSAPPCallType.BothPay);
             Assert.True(answer.IsSuccess);
             Assert.Equal("支付成功", answer.Message);
+            Assert.DoesNotContain(app.LinesSince(0), line => line.Contains("支付宝返回的支付结果") || line.StartsWith("[WeChat] pay"));
+        }
+
+        [Fact]
+        public void AllScorePayAnswersItsResult()
+        {
+            foreach (var paid in new[] { false, true })
+            {
+                Com.Android.Library.AllScorePayTask.Paid = paid;
+                var answer = new TaskCompletionSource<RENREDEXResultModel>();
+                InProcessApp.OnMain(() => { DependencyService.Get<IYSXPayServices>().Pay(new OrderModel(), answer.SetResult); return true; });
+                Assert.Equal(paid, answer.Task.WaitAsync(TimeSpan.FromSeconds(10)).Result.IsSuccess);
+            }
+            Com.Android.Library.AllScorePayTask.Paid = false;
         }
 
         [Fact]
@@ -189,6 +210,13 @@ namespace DORBEREL.Tests
                 var url = (string)app.Answer(JSAPPCallType.Camera).Data;
                 Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
             }
+
+            app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"PickerMore\",\"Url\":\"http://mobile.shopapp.example/nowhere\",\"MaxCount\":3}}");
+            app.WaitFor("[Intent] startActivityForResult: android.intent.action.PICK");
+            app.Send(Photo());
+            var failed = app.Answer(JSAPPCallType.Camera);
+            Assert.False(failed.IsSuccess);
+            Assert.Equal("NotFound", failed.Message);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace DORBEREL.Manager
                     float totalBytesWritten = ((Plugin.DownloadManager.Abstractions.IDownloadFile)sender).TotalBytesWritten;
                     if (totalBytesExpected > 0)
                     {
-                        double currentProgress = Math.Round((totalBytesWritten / totalBytesExpected) * 100);
+                        double currentProgress = Math.Floor((totalBytesWritten / totalBytesExpected) * 100);
                         action?.Invoke(currentProgress);
                         if (currentProgress == 100)
                         {

@@ -31,11 +31,11 @@ namespace DORBEREL.Manager
 
         public void UpLoadImage(List<MediaPickerFile> mediaFiles, string url, Action<JSCallBackBaseModel<string>> action)
         {
-            DependencyService.Get<IProgressHUD>().show("", -1);
             try
             {
                 if (mediaFiles != null && mediaFiles.Count > 0)
                 {
+                    DependencyService.Get<IProgressHUD>().show("", -1);
                     count = 0;
                     list = new List<ImageModel>();
                     foreach (var item in mediaFiles)
@@ -91,6 +91,7 @@ namespace DORBEREL.Manager
             {
                 back.Failed(obj.ToString());
                 back.Sign = JSSignHelper.MakeSign(back);
+                action?.Invoke(back);
                 count++;
                 if (list.Count > count)
                 {
@@ -104,6 +105,7 @@ namespace DORBEREL.Manager
             {
                 back.Failed(obj.Message);
                 back.Sign = JSSignHelper.MakeSign(back);
+                action?.Invoke(back);
                 count++;
                 if (list.Count > count)
                 {

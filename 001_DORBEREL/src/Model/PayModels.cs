@@ -19,5 +19,7 @@ namespace DORBEREL.Model
 
     public class RENREDEXResultModel
     {
+        public bool IsSuccess { get; set; }
+        public string Message { get; set; }
     }
 }

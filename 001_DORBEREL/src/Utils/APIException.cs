@@ -11,7 +11,7 @@ namespace DORBEREL.Utils
             this.message = message;
         }
 
-        public string Message
+        public override string Message
         {
             get { return message; }
         }

@@ -1,13 +1,17 @@
+using System;
+
 namespace DORBEREL.Utils
 {
     public static class StringExtensions
     {
         /// <summary>
-        /// 转换失败时为0
+        /// 版本号按段比较，缺少的段为0；转换失败时为0.0.0.0
         /// </summary>
-        public static int ToInt(this string str)
+        public static Version ToVersion(this string str)
         {
-            return int.TryParse(str, out int value) ? value : 0;
+            return Version.TryParse(str, out Version value)
+                ? new Version(value.Major, value.Minor, Math.Max(value.Build, 0), Math.Max(value.Revision, 0))
+                : new Version(0, 0, 0, 0);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Framework.Manager
 					if (bytesexpected > 0)
                     {
 						// Percent from 0 to 100; for example, 512 of 2048 bytes reports 25.
-						var process = Math.Round(byteswritten / bytesexpected * 100);
+						var process = Math.Floor(byteswritten / bytesexpected * 100);
                        action?.Invoke(process);
                     }
                 }

@@ -25,6 +25,7 @@ namespace DORBEREL.Pages.SharePop
         Action<ActionSheetViewRetunType, ActionSheetViewPage> actionCallBack;
         private ContentView bgView { get; set; }
         private ActionSheetView activity;
+        private bool isHidden = false;
         public ActionSheetViewPage(ContentPage page, string leftImg, string leftName, string rightImg, string rightName, Action<ActionSheetViewRetunType, ActionSheetViewPage> action)
         {
             var service = DependencyService.Get<IDisplayService>();
@@ -66,6 +67,8 @@ namespace DORBEREL.Pages.SharePop
             TapGestureRecognizer recognizer = new TapGestureRecognizer();
             recognizer.Tapped += async (sender, e) =>
             {
+                if (this.isHidden) return;
+                this.isHidden = true;
                 this.activity.HiddenActivityView();
                 await Task.Delay((int)this.activity.hiddenTime);
                 await this.fromPage.Navigation.PopModalAsync(false);
@@ -77,7 +80,8 @@ namespace DORBEREL.Pages.SharePop
                 WidthRequest = this.WidthRequest,
                 HeightRequest = this.HeightRequest,
                 BackgroundColor = Color.Black,
-                Opacity = 0.4
+                Opacity = 0.4,
+                InputTransparent = true
             };
             this.relative.Children.Add(content, Constraint.Constant(0), Constraint.Constant(0));
         }
@@ -86,6 +90,8 @@ namespace DORBEREL.Pages.SharePop
         {
             this.actionCallBack = action;
             this.activity = new ActionSheetView(this.WidthRequest, leftImg, leftName, rightImg, rightName, async (type, obj) => {
+                if (this.isHidden) return;
+                this.isHidden = true;
                 actionCallBack.Invoke(type,this);
                 obj.HiddenActivityView();
                 await Task.Delay((int)obj.hiddenTime);
@@ -115,6 +121,8 @@ namespace DORBEREL.Pages.SharePop
         }
         public async void HiddenActivityView()
         {
+            if (this.isHidden) return;
+            this.isHidden = true;
             this.activity.HiddenActivityView();
             await Task.Delay((int)this.activity.hiddenTime);
             await this.fromPage.Navigation.PopModalAsync(false);

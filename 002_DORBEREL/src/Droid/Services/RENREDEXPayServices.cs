@@ -7,7 +7,8 @@ namespace DORBEREL.Droid.Services
 {
     public class RENREDEXPayServices : IYSXPayServices
     {
-        global::Android.OS.Handler handlerPay = new global::Android.OS.Handler(Xamarin.Forms.Forms.Context.MainLooper, new RENREDEXPayCallBackH());
+        static readonly RENREDEXPayCallBackH payCallBack = new RENREDEXPayCallBackH();
+        global::Android.OS.Handler handlerPay = new global::Android.OS.Handler(Xamarin.Forms.Forms.Context.MainLooper, payCallBack);
 
         public void Pay(OrderModel order, Action<RENREDEXResultModel> result)
         {
@@ -24,16 +25,18 @@ namespace DORBEREL.Droid.Services
                 Sign = order.sign,
 
             };
+            payCallBack.result = result;
 
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 global::Android.OS.Looper.Prepare();
+                payCallBack.looper = global::Android.OS.Looper.MyLooper();
                 var pay = new Com.Android.Library.AllScorePayTask(Xamarin.Forms.Forms.Context);
 
                 pay.Pay(ordeInfo,handlerPay, order.PayURL, "YOUR_WECHAT_APP_ID");
 
                 global::Android.OS.Looper.Loop();
-            });
+            }, System.Threading.Tasks.TaskCreationOptions.LongRunning);
 
         }
 
@@ -41,6 +44,8 @@ namespace DORBEREL.Droid.Services
 
     public class RENREDEXPayCallBackH : Java.Lang.Object, global::Android.OS.Handler.ICallback
     {
+        public Action<RENREDEXResultModel> result;
+        public global::Android.OS.Looper looper;
 
         public bool HandleMessage(global::Android.OS.Message msg)
         {
@@ -53,6 +58,8 @@ namespace DORBEREL.Droid.Services
             {
                 Console.WriteLine("支付失败");
             }
+            looper?.Quit();
+            result?.Invoke(new RENREDEXResultModel { IsSuccess = ret == "-1", Message = ret == "-1" ? "支付成功" : "支付失败" });
             return true;
         }
     }
