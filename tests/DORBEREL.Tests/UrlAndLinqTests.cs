@@ -62,6 +62,11 @@ namespace DORBEREL.Tests
             Assert.Equal(new[] { 4 }, numbers.AsQueryable().Where(LinqExtensions.True<int>().And(even).And(big)));
             Assert.Equal(new[] { 2, 3, 4 }, numbers.AsQueryable().Where(LinqExtensions.False<int>().Or(even).Or(big)));
             Assert.Single(even.And(big).Parameters);
+
+            Expression<Func<int[], bool>> anyBig = x => x.Any(i => i > 2);
+            var lists = new[] { new[] { 1 }, new[] { 3 }, new int[0] };
+            Assert.Equal(new[] { lists[1] }, lists.AsQueryable().Where(LinqExtensions.True<int[]>().And(anyBig)));
+            Assert.Equal(new[] { lists[1], lists[2] }, lists.AsQueryable().Where(anyBig.Or(x => x.Length == 0)));
         }
     }
 }

@@ -101,18 +101,25 @@ namespace System.Linq
 			this.ParameterExpression = paramExpr;
 		}
 		public ParameterExpression ParameterExpression { get; private set; }
+		readonly HashSet<ParameterExpression> nested = new HashSet<ParameterExpression>();
 		public Expression Replace(Expression expr)
 		{
 			return this.Visit(expr);
 		}
 
+		protected override Expression VisitLambda<T>(Expression<T> node)
+		{
+			nested.UnionWith(node.Parameters);
+			return base.VisitLambda(node);
+		}
+
 		/// <summary>
-		/// Every parameter in the tree is swapped, which holds because each input lambda takes
-		/// exactly one T.
+		/// Every parameter in the tree but those of nested lambdas is swapped, which holds because
+		/// each input lambda takes exactly one T.
 		/// </summary>
 		protected override Expression VisitParameter(ParameterExpression p)
 		{
-			return ParameterExpression;
+			return nested.Contains(p) ? p : ParameterExpression;
 		}
 	}
 }
