@@ -40,6 +40,11 @@ namespace DORBEREL.Tests
             Assert.Equal("2", FrameworkUrl.BuildUrl("http://a/p?x=1&y=2", "y"));
             Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p?x=1", "y"));
             Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p", "y"));
+
+            Assert.Equal("a=b", AppUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "x"));
+            Assert.Equal("", AppUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "debug"));
+            Assert.Equal("a=b", FrameworkUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "x"));
+            Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "debug"));
         }
 
         [Fact]

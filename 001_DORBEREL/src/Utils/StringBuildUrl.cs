@@ -73,7 +73,7 @@ namespace DORBEREL.Utils
             if (string.IsNullOrEmpty(strQuery)) return string.Empty;
 
             strQuery = strQuery.TrimStart('?');
-            var arr = strQuery.Split("&", true).Select(m => new { strs = m.Split("=") }).Select(a => new KeyValuePair<string, string>(a.strs[0], a.strs[1])).ToDictionary(m => m.Key, m => m.Value);
+            var arr = strQuery.Split("&", true).Select(m => new { strs = m.Split(new[] { '=' }, 2) }).Select(a => new KeyValuePair<string, string>(a.strs[0], a.strs.Length > 1 ? a.strs[1] : string.Empty)).GroupBy(m => m.Key).ToDictionary(m => m.Key, m => m.First().Value);
 
             if (arr.ContainsKey(key))
                 return arr[key];

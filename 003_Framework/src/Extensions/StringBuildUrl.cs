@@ -65,12 +65,13 @@ namespace Framework.Extensions
 			
 			queryStr = queryStr.TrimStart ('?');
 
-			// A part without '=' throws on index 1, and a repeated key throws in ToDictionary;
+			// A part without '=' gets an empty value, and a repeated key keeps its first value;
 			// values are returned still URL-encoded.
 			var query = queryStr.Split("&", true)
-				.Select(m => new { strs = m.Split ("=")})
-				.Select(a => new KeyValuePair<string, string> (a.strs [0], a.strs [1]))
-				.ToDictionary (m => m.Key, m => m.Value);
+				.Select(m => new { strs = m.Split (new[] { '=' }, 2)})
+				.Select(a => new KeyValuePair<string, string> (a.strs [0], a.strs.Length > 1 ? a.strs [1] : string.Empty))
+				.GroupBy (m => m.Key)
+				.ToDictionary (m => m.Key, m => m.First ().Value);
 
 			if (query.ContainsKey (key)) {
 				return query [key];
