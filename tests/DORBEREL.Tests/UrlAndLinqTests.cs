@@ -27,8 +27,12 @@ namespace DORBEREL.Tests
             Assert.Equal("http://a/p?x=1&id=7&", FrameworkUrl.BuildUrl("http://a/p?x=1", param));
 
             var lists = new Dictionary<string, List<string>> { { "ids", new List<string> { "1", "2" } } };
-            Assert.Equal("http://a/p?ids=[\"1\",\"2\"]&", AppUrl.BuildUrl("http://a/p", lists));
-            Assert.Equal("http://a/p?ids=[\"1\",\"2\"]&", FrameworkUrl.BuildUrl("http://a/p", lists));
+            Assert.Equal("http://a/p?ids=%5B%221%22%2C%222%22%5D&", AppUrl.BuildUrl("http://a/p", lists));
+            Assert.Equal("http://a/p?ids=%5B%221%22%2C%222%22%5D&", FrameworkUrl.BuildUrl("http://a/p", lists));
+
+            var texts = new Dictionary<string, object> { { "q", "a&b=c #d é" }, { "n", null } };
+            Assert.Equal("http://a/p?q=a%26b%3Dc%20%23d%20%C3%A9&n=&", AppUrl.BuildUrl("http://a/p", texts));
+            Assert.Equal("http://a/p?q=a%26b%3Dc%20%23d%20%C3%A9&n=&", FrameworkUrl.BuildUrl("http://a/p", texts));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace DORBEREL.Utils
             var sb = new StringBuilder();
             foreach (var item in param)
             {
-                sb.Append($"{item.Key}={item.Value.ToJson()}&");
+                sb.Append($"{item.Key}={Uri.EscapeDataString(item.Value.ToJson())}&");
             }
             if (url.Contains("?"))
             {
@@ -54,7 +54,7 @@ namespace DORBEREL.Utils
             var sb = new StringBuilder();
             foreach (var item in param)
             {
-                sb.Append($"{item.Key}={item.Value}&");
+                sb.Append($"{item.Key}={Uri.EscapeDataString(Convert.ToString(item.Value))}&");
             }
             if (url.Contains("?"))
             {

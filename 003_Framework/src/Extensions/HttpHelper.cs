@@ -101,7 +101,7 @@ namespace Framework.Extensions {
         }
 
         public TResult Get<TResult>(string url, System.Collections.Generic.Dictionary<string, object> param) {
-            // Values are appended as plain text without URL encoding, so keys or values holding
+            // Values are URL-encoded but keys are appended as plain text, so keys holding
             // '&', '=' or spaces change the query.
             return Get<TResult>(StringBuildUrl.BuildUrl(url, param));
         }

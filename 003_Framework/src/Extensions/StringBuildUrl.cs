@@ -26,9 +26,9 @@ namespace Framework.Extensions
 		{
 			var sb = new StringBuilder();
 			foreach (var p in param) {
-				// Each list is written as its JSON text, unencoded; every pair ends in '&', so the
+				// Each list is written as its JSON text, escaped; every pair ends in '&', so the
 				// result keeps a trailing '&'.
-				sb.Append(string.Format("{0}={1}&", p.Key, p.Value.ToJson()));
+				sb.Append(string.Format("{0}={1}&", p.Key, Uri.EscapeDataString(p.Value.ToJson())));
 			}
 			if (url.Contains("?"))
 				url += "&" + sb;
@@ -42,7 +42,7 @@ namespace Framework.Extensions
 		{
 			var sb = new StringBuilder();
 			foreach (var p in param) {
-				sb.Append(string.Format("{0}={1}&", p.Key, p.Value));
+				sb.Append(string.Format("{0}={1}&", p.Key, Uri.EscapeDataString(Convert.ToString(p.Value))));
 			}
 			if (url.Contains("?"))
 				url += "&" + sb;
