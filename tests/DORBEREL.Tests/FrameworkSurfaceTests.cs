@@ -1,12 +1,15 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Android.Webkit;
 using DORBEREL.Config;
 using Framework.Controls;
 using Framework.Manager;
 using Framework.Pages;
 using Framework.Services;
+using Plugin.Connectivity;
+using Plugin.Connectivity.Abstractions;
 using Xamarin.Forms;
 using Xunit;
 using static DORBEREL.Tests.InProcessApp;
@@ -53,6 +56,26 @@ namespace DORBEREL.Tests
 
             ReportLoadError(((WebDefaultPage)page).web, ClientError.Timeout);
             Assert.True(OnMain(() => ShowsLoadError(page)));
+        }
+
+        /// <summary>Raises ConnectivityChanged as the platform would.</summary>
+        static void RaiseConnectivityChanged(bool connected) => OnMain(() =>
+        {
+            var handler = (ConnectivityChangedEventHandler)CrossConnectivity.Current.GetType().GetField("ConnectivityChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(CrossConnectivity.Current);
+            handler?.Invoke(CrossConnectivity.Current, new ConnectivityChangedEventArgs { IsConnected = connected });
+            return true;
+        });
+
+        [Fact]
+        public void OnlyTheShownWebDefaultPageFollowsConnectivity()
+        {
+            var config = new DefaultWebPageConfig { url = "https://mobile.shop.example/help", proBgColor = "#eeeeee", proFroColor = "#b39d78" };
+            var closed = OnMain(() => Application.Current.MainPage = new WebDefaultPage(config));
+            var shown = OnMain(() => Application.Current.MainPage = new WebDefaultPage(config));
+            RaiseConnectivityChanged(false);
+            Assert.True(OnMain(() => ((WebDefaultPage)closed).web.IsVisible));
+            Assert.True(OnMain(() => Find<PageErrorView>(shown).IsVisible && !((WebDefaultPage)shown).web.IsVisible));
+            RaiseConnectivityChanged(true);
         }
 
         [Fact]

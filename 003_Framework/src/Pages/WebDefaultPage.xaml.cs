@@ -22,12 +22,13 @@ namespace Framework.Pages
 		/// </summary>
 		bool isNeedReload = false;
 		public FormsWebView web = new FormsWebView();
+		ConnectivityChangedEventHandler onConnectivityChanged;
 		public WebDefaultPage(DefaultWebPageConfig config)
         {
             InitializeComponent();
 			NavigationPage.SetHasNavigationBar(this, false);
 			InitItems(config);
-			CrossConnectivity.Current.ConnectivityChanged += (sender, e) =>
+			onConnectivityChanged = (sender, e) =>
 			{
 				Debug.WriteLine("是否连接 = " + e.IsConnected);
 				if (!e.IsConnected)
@@ -57,6 +58,7 @@ namespace Framework.Pages
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
+			CrossConnectivity.Current.ConnectivityChanged += onConnectivityChanged;
 			// Only the offline case is handled here; when online, whatever state the views are in
 			// stays as it is.
 			if (!CrossConnectivity.Current.IsConnected)
@@ -68,6 +70,12 @@ namespace Framework.Pages
 				web.IsVisible = false;
 				isNeedReload = true;
 			}
+		}
+
+		protected override void OnDisappearing()
+		{
+			base.OnDisappearing();
+			CrossConnectivity.Current.ConnectivityChanged -= onConnectivityChanged;
 		}
 
 		/// <summary>
