@@ -27,8 +27,12 @@ namespace DORBEREL.Tests
             Assert.Equal("http://a/p?x=1&id=7&", FrameworkUrl.BuildUrl("http://a/p?x=1", param));
 
             var lists = new Dictionary<string, List<string>> { { "ids", new List<string> { "1", "2" } } };
-            Assert.Equal("http://a/p?ids=[\"1\",\"2\"]&", AppUrl.BuildUrl("http://a/p", lists));
-            Assert.Equal("http://a/p?ids=[\"1\",\"2\"]&", FrameworkUrl.BuildUrl("http://a/p", lists));
+            Assert.Equal("http://a/p?ids=%5B%221%22%2C%222%22%5D&", AppUrl.BuildUrl("http://a/p", lists));
+            Assert.Equal("http://a/p?ids=%5B%221%22%2C%222%22%5D&", FrameworkUrl.BuildUrl("http://a/p", lists));
+
+            var texts = new Dictionary<string, object> { { "q", "a&b=c #d é" }, { "n", null } };
+            Assert.Equal("http://a/p?q=a%26b%3Dc%20%23d%20%C3%A9&n=&", AppUrl.BuildUrl("http://a/p", texts));
+            Assert.Equal("http://a/p?q=a%26b%3Dc%20%23d%20%C3%A9&n=&", FrameworkUrl.BuildUrl("http://a/p", texts));
         }
 
         [Fact]
@@ -40,6 +44,11 @@ namespace DORBEREL.Tests
             Assert.Equal("2", FrameworkUrl.BuildUrl("http://a/p?x=1&y=2", "y"));
             Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p?x=1", "y"));
             Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p", "y"));
+
+            Assert.Equal("a=b", AppUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "x"));
+            Assert.Equal("", AppUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "debug"));
+            Assert.Equal("a=b", FrameworkUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "x"));
+            Assert.Equal("", FrameworkUrl.BuildUrl("http://a/p?debug&x=a=b&x=2", "debug"));
         }
 
         [Fact]
@@ -62,6 +71,11 @@ namespace DORBEREL.Tests
             Assert.Equal(new[] { 4 }, numbers.AsQueryable().Where(LinqExtensions.True<int>().And(even).And(big)));
             Assert.Equal(new[] { 2, 3, 4 }, numbers.AsQueryable().Where(LinqExtensions.False<int>().Or(even).Or(big)));
             Assert.Single(even.And(big).Parameters);
+
+            Expression<Func<int[], bool>> anyBig = x => x.Any(i => i > 2);
+            var lists = new[] { new[] { 1 }, new[] { 3 }, new int[0] };
+            Assert.Equal(new[] { lists[1] }, lists.AsQueryable().Where(LinqExtensions.True<int[]>().And(anyBig)));
+            Assert.Equal(new[] { lists[1], lists[2] }, lists.AsQueryable().Where(anyBig.Or(x => x.Length == 0)));
         }
     }
 }
