@@ -15,5 +15,5 @@ var routes = new Routes(root);
 var server = new Server(routes, port);
 server.Start();
 Console.WriteLine($"ShopServer listening on http://127.0.0.1:{server.Port}/ (run the app with HTTP_PROXY=http://127.0.0.1:{server.Port},"
-    + $" and for WeChat's API hosts HTTPS_PROXY=http://127.0.0.1:{server.Port} SSL_CERT_FILE={Path.GetRelativePath(Directory.GetCurrentDirectory(), routes.WeChat.CertificateFile)})");
+    + $" and for the shop's API and WeChat's API hosts HTTPS_PROXY=http://127.0.0.1:{server.Port} SSL_CERT_FILE={Path.GetRelativePath(Directory.GetCurrentDirectory(), routes.WeChat.CertificateFile)})");
 await server.RunAsync();

@@ -1,9 +1,10 @@
 // Stands in for the web server in front of the shop's API: plain HTTP/1.1 on 127.0.0.1 only.
 // The app reaches it as its HTTP proxy, so a request line carries the absolute URL
-// (POST http://mobile.shopapp.example/api/VersionInfo HTTP/1.1). System.Net.HttpListener's managed
+// (POST http://mobile.shopapp.example/api/UploadImage HTTP/1.1). System.Net.HttpListener's managed
 // implementation matches such requests only with a "*" or "+" prefix, which listens on every
 // interface, so this reads the request line itself from a TcpListener bound to the loopback address.
-// It also takes CONNECT for WeChat's API hosts (WeChat.cs), which the app calls through HTTPS_PROXY.
+// It also takes CONNECT, which the app sends through HTTPS_PROXY, for the shop's API host (the app's
+// API calls are https://) and for WeChat's API hosts (WeChat.cs).
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -51,7 +52,7 @@ namespace ShopServer
                 Serve(stream, false);
         }
 
-        // A CONNECT to one of WeChat's hosts opens a tunnel: TLS as that host, then one request inside it.
+        // A CONNECT to the shop's API host or one of WeChat's opens a tunnel: TLS as that host, then one request inside it.
         void Serve(Stream stream, bool tunnelled)
         {
             try
@@ -77,7 +78,7 @@ namespace ShopServer
 
                 if (requestLine[0] == "CONNECT" && !tunnelled)
                 {
-                    if (!WeChat.Hosts.Contains(requestLine[1].Split(':')[0], StringComparer.OrdinalIgnoreCase))
+                    if (!WeChat.Hosts.Append(Routes.ApiHost).Contains(requestLine[1].Split(':')[0], StringComparer.OrdinalIgnoreCase))
                     {
                         Write(stream, Routes.NotFound);
                         return;
@@ -112,7 +113,7 @@ namespace ShopServer
                     path = target.Split('?')[0];
                 }
 
-                if (tunnelled)
+                if (tunnelled && !host.Equals(Routes.ApiHost, StringComparison.OrdinalIgnoreCase))
                 {
                     Write(stream, WeChat.Hosts.Contains(host, StringComparer.OrdinalIgnoreCase)
                         ? routes.WeChat.Handle(requestLine[0], new Uri("https://" + host + target), body) : Routes.NotFound);

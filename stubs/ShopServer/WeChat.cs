@@ -1,7 +1,8 @@
 // Stands in for WeChat's two API servers that the app calls over HTTPS: api.weixin.qq.com (sign-in:
 // sns/oauth2/access_token and sns/userinfo) and api.mch.weixin.qq.com (WeChat Pay: pay/unifiedorder).
-// The listener takes CONNECT for these hosts only and speaks TLS with a certificate made at start and
-// written as PEM to data/weixin.pem; the app trusts it through SSL_CERT_FILE.
+// The listener takes CONNECT for these hosts and the shop's API host (Server.cs) and speaks TLS with one
+// certificate for the three, made at start and written as PEM to data/weixin.pem; the app trusts it
+// through SSL_CERT_FILE.
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -25,7 +26,7 @@ namespace ShopServer
             using var key = RSA.Create(2048);
             var request = new CertificateRequest("CN=api.weixin.qq.com", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             var names = new SubjectAlternativeNameBuilder();
-            foreach (var host in Hosts)
+            foreach (var host in Hosts.Append(Routes.ApiHost))
                 names.AddDnsName(host);
             request.CertificateExtensions.Add(names.Build());
             request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
