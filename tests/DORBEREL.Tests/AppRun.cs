@@ -30,7 +30,7 @@ namespace DORBEREL.Tests
         public string DataDir { get; }
 
         /// <param name="netns">a network namespace to run the app in (see TestNetwork)</param>
-        /// <param name="certFile">the certificate the app trusts for WeChat's API hosts (ShopRun.CertFile)</param>
+        /// <param name="certFile">the certificate the app trusts for the shop's API host and WeChat's (ShopRun.CertFile)</param>
         public AppRun(string dataDir = null, string proxy = null, string netns = null, string certFile = null)
         {
             DataDir = dataDir ?? Directory.CreateTempSubdirectory("dorberel").FullName;

@@ -31,7 +31,7 @@ namespace DORBEREL.Tests
             foreach (var upload in uploads)
             {
                 Assert.Equal(100, upload.Code);
-                Assert.Equal(Photo, shop.Get(upload.Data.Substring("http://mobile.shopapp.example/".Length)));
+                Assert.Equal(Photo, shop.Get(upload.Data.Substring(DORBEREL.Utils.APIPath.APIUrl.Length)));
             }
         }
 

@@ -31,7 +31,7 @@ namespace DORBEREL.Tests
         public void StatisticsAreSentOnStartAndOnResume()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             var record = JsonConvert.DeserializeObject<ActiveRecordRequest>(shop.Records("ActiveRecord", 1)[0]);
             Assert.Equal("1.0.0", record.AppVersion);
             Assert.False(string.IsNullOrEmpty(record.Device));
@@ -45,7 +45,7 @@ namespace DORBEREL.Tests
         public void ANewerVersionPromptsThenDownloadsAndOpensTheApk()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了，是否前往更新？ [前往]");
             app.WaitFor("[HUD] show: 下载进度 100%");
             var open = app.WaitFor("[Intent] startActivity: android.intent.action.VIEW file://");
@@ -58,7 +58,7 @@ namespace DORBEREL.Tests
         public void ResumeChecksTheVersionAgain()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了");
             shop.SetVersion("1.0.2");
             app.Send("pause");
@@ -70,7 +70,7 @@ namespace DORBEREL.Tests
         public void UpdateAppVersionFromThePagePromptsAndDownloads()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了");
             app.WaitFor("[Intent] startActivity: android.intent.action.VIEW");
             app.Send("{\"JSCallType\":7}");
@@ -83,7 +83,7 @@ namespace DORBEREL.Tests
         public void ErrorsAreUploadedWhenTheHomePageLoadsAndThenRemoved()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":9,\"Data\":[{\"err\":\"x is undefined\",\"url\":\"https://mobile.shop.example/#/cart\"}]}");
             app.Send("{\"JSCallType\":6}");
             var log = JsonConvert.DeserializeObject<UpLoadErrorModel>(shop.Records("AppLogSave", 1)[0]);
@@ -108,7 +108,7 @@ namespace DORBEREL.Tests
                 Assert.Contains("Error_APP", Preferences(offline));
             }
             using var shop = new ShopRun();
-            using var again = new AppRun(data, shop.Proxy);
+            using var again = new AppRun(data, shop.Proxy, certFile: shop.CertFile);
             Assert.Contains("kept", shop.Records("AppLogSave", 1)[0]);
         }
 
@@ -118,7 +118,7 @@ namespace DORBEREL.Tests
         public void PayThroughTheSdkAnswersItsUnpaidResult(PayEnum type)
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"OrderId\":\"A1001\",\"Type\":" + (int)type + "}}");
             var answer = app.Answer(JSAPPCallType.BothPay);
             Assert.False(answer.IsSuccess);
@@ -151,7 +151,7 @@ namespace DORBEREL.Tests
         public void AServerErrorCodeShowsItsMessageInTheHud()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"Type\":1}}");
             app.WaitFor("[Toast] 订单号不能为空");
         }
@@ -163,7 +163,7 @@ namespace DORBEREL.Tests
         public void ThePickedPhotoIsUploadedAndItsUrlAnswered(string type, string action)
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"" + type + "\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":1}}");
             app.WaitFor("[Intent] startActivityForResult: " + action);
             var photo = Photo();
@@ -171,15 +171,15 @@ namespace DORBEREL.Tests
             var answer = app.Answer(JSAPPCallType.Camera);
             Assert.True(answer.IsSuccess);
             var url = (string)answer.Data;
-            Assert.StartsWith("http://mobile.shopapp.example/uploads/", url);
-            Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+            Assert.StartsWith("https://mobile.shopapp.example/uploads/", url);
+            Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring(APIPath.APIUrl.Length)));
         }
 
         [Fact]
         public void PickerMoreUploadsEachPickedPhotoAndAnswersItsUrl()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"PickerMore\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":3}}");
             app.WaitFor("[Intent] startActivityForResult: android.intent.action.PICK");
             var photos = new[] { Photo(1), Photo(2), Photo(3) };
@@ -187,7 +187,7 @@ namespace DORBEREL.Tests
             foreach (var photo in photos)
             {
                 var url = (string)app.Answer(JSAPPCallType.Camera).Data;
-                Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+                Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring(APIPath.APIUrl.Length)));
             }
         }
 

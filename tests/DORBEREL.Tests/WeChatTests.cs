@@ -54,13 +54,13 @@ namespace DORBEREL.Tests
             File.WriteAllBytes(Path.Combine(shop.Root, "data", "uploads", "item_800X600.jpg"), new byte[4800]);
             using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
 
-            app.Send(Share("http://mobile.shopapp.example/uploads/item_100X75.jpg"));
+            app.Send(Share("https://mobile.shopapp.example/uploads/item_100X75.jpg"));
             app.WaitFor("[Popup] DORBEREL.Pages.SharePop.SharePopupPage");
             app.Send("tap wx");
             app.WaitFor("[WeChat] shared to a friend: 好物 https://mobile.shop.example/item/1 (thumb 300 bytes)");
             Assert.Equal("分享成功", app.Answer(JSAPPCallType.Share, signed: false).Message);
 
-            app.Send(Share("http://mobile.shopapp.example/uploads/item_100X75.jpg"));
+            app.Send(Share("https://mobile.shopapp.example/uploads/item_100X75.jpg"));
             app.WaitFor("[Popup] DORBEREL.Pages.SharePop.SharePopupPage");
             app.Send("tap pyq");
             app.WaitFor("[WeChat] shared to moments: 好物 https://mobile.shop.example/item/1 (thumb 4800 bytes)");

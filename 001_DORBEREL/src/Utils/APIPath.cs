@@ -2,7 +2,7 @@ namespace DORBEREL.Utils
 {
     public static class APIPath
     {
-        public const string APIUrl = "http://mobile.shopapp.example/";
+        public const string APIUrl = "https://mobile.shopapp.example/";
 
         public static string ToServerPath(this string str)
         {
