@@ -15,6 +15,7 @@ namespace ShopServer
     {
         public static readonly string ApiHost = new Uri(APIPath.APIUrl).Host;
         public static readonly Reply NotFound = new Reply(404, "text/plain", Encoding.UTF8.GetBytes("Not Found"));
+        public static readonly string[] Signed = { "VersionInfo", "ActiveRecord", "AppLogSave", "InitPayInfo", "CheckOrderHasPay" };
 
         readonly string versionFile, dataDir, uploadsDir, ordersFile;
         // The shop signs the pay string with its private key; this stand-in makes its own pair at
@@ -70,9 +71,8 @@ namespace ShopServer
                     return NotFound;
 
                 string route = path.Substring("api/".Length);
-                string[] signed = { "VersionInfo", "ActiveRecord", "AppLogSave", "InitPayInfo", "CheckOrderHasPay" };
-                route = signed.FirstOrDefault(r => r.Equals(route, StringComparison.OrdinalIgnoreCase)) ?? route;
-                if (!signed.Contains(route))
+                route = Signed.FirstOrDefault(r => r.Equals(route, StringComparison.OrdinalIgnoreCase)) ?? route;
+                if (!Signed.Contains(route))
                     return Upload(request);
 
                 if (!SignIsRight(request))

@@ -119,7 +119,10 @@ namespace ShopServer
                         ? routes.WeChat.Handle(requestLine[0], new Uri("https://" + host + target), body) : Routes.NotFound);
                     return;
                 }
+                // As on the shop's HTTPS server, the API host's five signed routes come through the tunnel only;
+                // the page's upload URLs and the APK stay http://, and 127.0.0.1 stays plain for direct calls.
                 bool ours = host.Equals(Routes.ApiHost, StringComparison.OrdinalIgnoreCase)
+                    && (tunnelled || !Routes.Signed.Any(r => path.TrimStart('/').Equals("api/" + r, StringComparison.OrdinalIgnoreCase)))
                     || host == "127.0.0.1" || host.Equals("localhost", StringComparison.OrdinalIgnoreCase);
                 Write(stream, ours ? routes.Handle(requestLine[0], path.TrimStart('/'), body) : Routes.NotFound);
             }
