@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts the shop's API server stand-in, then the app on the Android stand-in; type lines to drive it
-# (see stubs/AndroidHost/Program.cs). The app reaches the server through HTTP_PROXY, and WeChat's API
-# hosts, which the same server stands in for, through HTTPS_PROXY, trusting its certificate (SSL_CERT_FILE).
+# (see stubs/AndroidHost/Program.cs). The app reaches the server's https:// hosts (the shop's API and
+# WeChat's API hosts) through HTTPS_PROXY, trusting its certificate (SSL_CERT_FILE), and the page's
+# http:// URLs (uploads, the APK) through HTTP_PROXY.
 # ./start.sh <project> [args] runs that project instead of the app's host (example.sh does).
 set -e
 cd "$(dirname "$0")"
