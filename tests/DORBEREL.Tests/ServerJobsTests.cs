@@ -35,7 +35,7 @@ namespace DORBEREL.Tests
         public void StatisticsAreSentOnStartAndOnResume()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             var record = JsonConvert.DeserializeObject<ActiveRecordRequest>(shop.Records("ActiveRecord", 1)[0]);
             Assert.Equal("1.0.0", record.AppVersion);
             Assert.False(string.IsNullOrEmpty(record.Device));
@@ -51,7 +51,7 @@ namespace DORBEREL.Tests
             using var shop = new ShopRun();
             // Its last read leaves less than half a percent, which must not count as 100 before it arrives.
             File.WriteAllBytes(Path.Combine(shop.Root, "data", "dorberel.apk"), new byte[2 * 1024 * 1024 + 10]);
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了，是否前往更新？ [前往]");
             app.WaitFor("[HUD] show: 下载进度 100%");
             var open = app.WaitFor("[Intent] startActivity: android.intent.action.VIEW file://");
@@ -66,7 +66,7 @@ namespace DORBEREL.Tests
         public void ResumeChecksTheVersionAgain()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了");
             shop.SetVersion("1.0.2");
             app.Send("pause");
@@ -83,7 +83,7 @@ namespace DORBEREL.Tests
         public void UpdateAppVersionFromThePagePromptsAndDownloads()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.WaitFor("[Alert] 提示: 有新版本发布了");
             app.WaitFor("[Intent] startActivity: android.intent.action.VIEW");
             app.Send("{\"JSCallType\":7}");
@@ -96,7 +96,7 @@ namespace DORBEREL.Tests
         public void ErrorsAreUploadedWhenTheHomePageLoadsAndThenRemoved()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":9,\"Data\":[{\"err\":\"x is undefined\",\"url\":\"https://mobile.shop.example/#/cart\"}]}");
             app.Send("{\"JSCallType\":6}");
             var log = JsonConvert.DeserializeObject<UpLoadErrorModel>(shop.Records("AppLogSave", 1)[0]);
@@ -121,7 +121,7 @@ namespace DORBEREL.Tests
                 Assert.Contains("Error_APP", Preferences(offline));
             }
             using var shop = new ShopRun();
-            using var again = new AppRun(data, shop.Proxy);
+            using var again = new AppRun(data, shop.Proxy, certFile: shop.CertFile);
             Assert.Contains("kept", shop.Records("AppLogSave", 1)[0]);
         }
 
@@ -172,7 +172,7 @@ namespace DORBEREL.Tests
         public void AServerErrorCodeShowsItsMessageInTheHud()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":1,\"Data\":{\"PayLogsType\":2,\"Type\":1}}");
             app.WaitFor("[Toast] 订单号不能为空");
         }
@@ -184,7 +184,7 @@ namespace DORBEREL.Tests
         public void ThePickedPhotoIsUploadedAndItsUrlAnswered(string type, string action)
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"" + type + "\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":1}}");
             app.WaitFor("[Intent] startActivityForResult: " + action);
             var photo = Photo();
@@ -192,15 +192,15 @@ namespace DORBEREL.Tests
             var answer = app.Answer(JSAPPCallType.Camera);
             Assert.True(answer.IsSuccess);
             var url = (string)answer.Data;
-            Assert.StartsWith("http://mobile.shopapp.example/uploads/", url);
-            Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+            Assert.StartsWith("https://mobile.shopapp.example/uploads/", url);
+            Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring(APIPath.APIUrl.Length)));
         }
 
         [Fact]
         public void PickerMoreUploadsEachPickedPhotoAndAnswersItsUrl()
         {
             using var shop = new ShopRun();
-            using var app = AppRun.AtHome(shop.Proxy);
+            using var app = AppRun.AtHome(shop.Proxy, shop.CertFile);
             app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"PickerMore\",\"Url\":\"" + UploadUrl + "\",\"MaxCount\":3}}");
             app.WaitFor("[Intent] startActivityForResult: android.intent.action.PICK");
             var photos = new[] { Photo(1), Photo(2), Photo(3) };
@@ -208,7 +208,7 @@ namespace DORBEREL.Tests
             foreach (var photo in photos)
             {
                 var url = (string)app.Answer(JSAPPCallType.Camera).Data;
-                Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring("http://mobile.shopapp.example/".Length)));
+                Assert.Equal(File.ReadAllBytes(photo), shop.Get(url.Substring(APIPath.APIUrl.Length)));
             }
 
             app.Send("{\"JSCallType\":2,\"Data\":{\"Type\":\"PickerMore\",\"Url\":\"http://mobile.shopapp.example/nowhere\",\"MaxCount\":3}}");
