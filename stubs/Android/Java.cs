@@ -90,7 +90,7 @@ namespace Java.Util
 
 namespace Java.Text
 {
-    // Imported by 005's Zip.Binding.cs; nothing in it is called.
+    // Imported by 005's ZipEngine.cs; nothing in it is called.
     public abstract class Format : Java.Lang.Object
     {
         protected Format(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
