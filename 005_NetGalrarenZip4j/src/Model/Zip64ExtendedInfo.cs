@@ -122,8 +122,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getCompressedSize;
 		static IntPtr id_setCompressedSize_J;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getCompressedSize' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setCompressedSize' and count(parameter)=1 and parameter[1][@type='long']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getCompressedSize' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setCompressedSize' and count(parameter)=1 and parameter[1][@type='long']]"
 		public unsafe virtual long CompressedSize {
 			// The third Register argument names the handler method shown above. Renaming either
 			// one without the other breaks override callbacks from Java.
@@ -199,8 +199,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getDiskNumberStart;
 		static IntPtr id_setDiskNumberStart_I;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getDiskNumberStart' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setDiskNumberStart' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getDiskNumberStart' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setDiskNumberStart' and count(parameter)=1 and parameter[1][@type='int']]"
 		public unsafe virtual int DiskNumberStart {
 			[Register ("getDiskNumberStart", "()I", "GetGetDiskNumberStartHandler")]
 			get {
@@ -267,8 +267,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getHeader;
 		static IntPtr id_setHeader_I;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getHeader' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setHeader' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getHeader' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setHeader' and count(parameter)=1 and parameter[1][@type='int']]"
 		public unsafe virtual int Header {
 			[Register ("getHeader", "()I", "GetGetHeaderHandler")]
 			get {
@@ -332,8 +332,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getOffsetLocalHeader;
 		static IntPtr id_setOffsetLocalHeader_J;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getOffsetLocalHeader' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setOffsetLocalHeader' and count(parameter)=1 and parameter[1][@type='long']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getOffsetLocalHeader' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setOffsetLocalHeader' and count(parameter)=1 and parameter[1][@type='long']]"
 		public unsafe virtual long OffsetLocalHeader {
 			[Register ("getOffsetLocalHeader", "()J", "GetGetOffsetLocalHeaderHandler")]
 			get {
@@ -400,8 +400,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getSize;
 		static IntPtr id_setSize_I;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getSize' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setSize' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getSize' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setSize' and count(parameter)=1 and parameter[1][@type='int']]"
 		public unsafe virtual int Size {
 			[Register ("getSize", "()I", "GetGetSizeHandler")]
 			get {
@@ -465,8 +465,8 @@ namespace Net.Galraren.Zip4j.Model {
 
 		static IntPtr id_getUnCompressedSize;
 		static IntPtr id_setUnCompressedSize_J;
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getUnCompressedSize' and count(parameter)=0]"
-		// Metadata.xml XPath field reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setUnCompressedSize' and count(parameter)=1 and parameter[1][@type='long']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='getUnCompressedSize' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.galraren.zip4j.model']/class[@name='Zip64ExtendedInfo']/method[@name='setUnCompressedSize' and count(parameter)=1 and parameter[1][@type='long']]"
 		public unsafe virtual long UnCompressedSize {
 			[Register ("getUnCompressedSize", "()J", "GetGetUnCompressedSizeHandler")]
 			get {

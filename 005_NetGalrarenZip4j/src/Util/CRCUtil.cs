@@ -127,7 +127,7 @@ namespace Net.Galraren.Zip4j.Util
 			try {
 				// The monitor is passed by its existing Java handle, and a null monitor is passed
 				// through as a null reference.
-				long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_computeFileCRC_Ljava_lang_String_Lnet_galraren_zip4j_progress_ProgressMonitor_, new JValue (native_inputFile), new JValue ((IJavaObject) progressMonitor));
+				long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_computeFileCRC_Ljava_lang_String_Lnet_galraren_zip4j_progress_ProgressMonitor_, new JValue (native_inputFile), new JValue (progressMonitor));
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_inputFile);

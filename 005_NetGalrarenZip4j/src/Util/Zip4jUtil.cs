@@ -142,7 +142,7 @@ namespace Net.Galraren.Zip4j.Util
 			JValue* args = stackalloc JValue [1];
 			// A Java object argument is passed by its existing handle, so no new reference is
 			// created and nothing needs deleting.
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			return JNIEnv.CallStaticBooleanMethod (class_ref, id_checkFileExists_File, args);
 		}
 
@@ -380,7 +380,7 @@ namespace Net.Galraren.Zip4j.Util
 			IntPtr nativeFileName = JNIEnv.NewString (fileName);
 			try {
 				JValue* args = stackalloc JValue [2];
-				args [0] = new JValue ((IJavaObject) zipModel);
+				args [0] = new JValue (zipModel);
 				args [1] = new JValue (nativeFileName);
 				IntPtr result = JNIEnv.CallStaticObjectMethod (class_ref, id_getFileHeader, args);
 				// GetObject reuses or creates a managed wrapper for the returned FileHeader and
@@ -403,7 +403,7 @@ namespace Net.Galraren.Zip4j.Util
 			IntPtr nativeFileName = JNIEnv.NewString (fileName);
 			try {
 				JValue* args = stackalloc JValue [2];
-				args [0] = new JValue ((IJavaObject) zipModel);
+				args [0] = new JValue (zipModel);
 				args [1] = new JValue (nativeFileName);
 				IntPtr result = JNIEnv.CallStaticObjectMethod (class_ref, id_getFileHeaderWithExactMatch, args);
 				return global::Java.Lang.Object.GetObject<FileHeader> (result, JniHandleOwnership.TransferLocalRef);
@@ -423,7 +423,7 @@ namespace Net.Galraren.Zip4j.Util
 			JValue* args = stackalloc JValue [1];
 			// A Java object argument is passed by its existing handle, so no new reference is
 			// created and nothing needs deleting.
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			return JNIEnv.CallStaticLongMethod (class_ref, id_getFileLengh_File, args);
 		}
 
@@ -448,7 +448,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_getFileNameFromFilePath == IntPtr.Zero)
 				id_getFileNameFromFilePath = JNIEnv.GetStaticMethodID (class_ref, "getFileNameFromFilePath", "(Ljava/io/File;)Ljava/lang/String;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			IntPtr result = JNIEnv.CallStaticObjectMethod (class_ref, id_getFileNameFromFilePath, args);
 			return JNIEnv.GetString (result, JniHandleOwnership.TransferLocalRef);
 		}
@@ -459,7 +459,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_getFilesInDirectoryRec == IntPtr.Zero)
 				id_getFilesInDirectoryRec = JNIEnv.GetStaticMethodID (class_ref, "getFilesInDirectoryRec", "(Ljava/io/File;Z)Ljava/util/ArrayList;");
 			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue ((IJavaObject) path);
+			args [0] = new JValue (path);
 			args [1] = new JValue (readHiddenFiles);
 			IntPtr result = JNIEnv.CallStaticObjectMethod (class_ref, id_getFilesInDirectoryRec, args);
 			// The returned Java ArrayList is wrapped rather than copied, so the elements stay Java
@@ -473,8 +473,8 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_getIndexOfFileHeader == IntPtr.Zero)
 				id_getIndexOfFileHeader = JNIEnv.GetStaticMethodID (class_ref, "getIndexOfFileHeader", "(Lnet/galraren/zip4j/model/ZipModel;Lnet/galraren/zip4j/model/FileHeader;)I");
 			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue ((IJavaObject) zipModel);
-			args [1] = new JValue ((IJavaObject) fileHeader);
+			args [0] = new JValue (zipModel);
+			args [1] = new JValue (fileHeader);
 			// The index is computed on the Java side. The caller must pass a header taken from the
 			// same model for the result to be meaningful.
 			return JNIEnv.CallStaticIntMethod (class_ref, id_getIndexOfFileHeader, args);
@@ -486,8 +486,8 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_getLastModifiedFileTime == IntPtr.Zero)
 				id_getLastModifiedFileTime = JNIEnv.GetStaticMethodID (class_ref, "getLastModifiedFileTime", "(Ljava/io/File;Ljava/util/TimeZone;)J");
 			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue ((IJavaObject) file);
-			args [1] = new JValue ((IJavaObject) timeZone);
+			args [0] = new JValue (file);
+			args [1] = new JValue (timeZone);
 			// Both arguments are existing Java objects passed by handle, so neither needs cleanup
 			// here.
 			return JNIEnv.CallStaticLongMethod (class_ref, id_getLastModifiedFileTime, args);
@@ -523,7 +523,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_getSplitZipFiles == IntPtr.Zero)
 				id_getSplitZipFiles = JNIEnv.GetStaticMethodID (class_ref, "getSplitZipFiles", "(Lnet/galraren/zip4j/model/ZipModel;)Ljava/util/ArrayList;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) zipModel);
+			args [0] = new JValue (zipModel);
 			IntPtr result = JNIEnv.CallStaticObjectMethod (class_ref, id_getSplitZipFiles, args);
 			// The wrapped list refers to the live Java ArrayList, so its elements are Java objects
 			// rather than managed copies.
@@ -594,7 +594,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_setFileArchive == IntPtr.Zero)
 				id_setFileArchive = JNIEnv.GetStaticMethodID (class_ref, "setFileArchive", "(Ljava/io/File;)V");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			// This is a void call with no return value to convert. Any Java exception still
 			// surfaces through the JNI call.
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setFileArchive, args);
@@ -606,7 +606,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_setFileHidden == IntPtr.Zero)
 				id_setFileHidden = JNIEnv.GetStaticMethodID (class_ref, "setFileHidden", "(Ljava/io/File;)V");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setFileHidden, args);
 		}
 
@@ -616,7 +616,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_setFileReadOnly == IntPtr.Zero)
 				id_setFileReadOnly = JNIEnv.GetStaticMethodID (class_ref, "setFileReadOnly", "(Ljava/io/File;)V");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setFileReadOnly, args);
 		}
 
@@ -626,7 +626,7 @@ namespace Net.Galraren.Zip4j.Util
 			if (id_setFileSystemMode == IntPtr.Zero)
 				id_setFileSystemMode = JNIEnv.GetStaticMethodID (class_ref, "setFileSystemMode", "(Ljava/io/File;)V");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) file);
+			args [0] = new JValue (file);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setFileSystemMode, args);
 		}
 	}
