@@ -55,9 +55,9 @@ namespace DORBEREL.Pages.SharePop
             };
             relative.Children.Add(btnActions, Constraint.Constant(marginLeft), Constraint.Constant(0));
 
-            double imgMarginLeft = 20;
-            double imgWidth = btnActions.HeightRequest / 2.5;
-            double marginTop = btnActions.HeightRequest / 2.8 - imgMarginLeft;
+            double lblHeight = 20;
+            double imgMarginLeft = btnActions.HeightRequest / 2.5;
+            double marginTop = btnActions.HeightRequest / 2.8 - lblHeight;
             var btnLeftAction = new DefaultButton{
                 Image = leftImg,
                 HeightRequest = btnActions.HeightRequest / 3,
@@ -65,7 +65,7 @@ namespace DORBEREL.Pages.SharePop
                 BackgroundColor = Color.Transparent,
 
             };
-            relative.Children.Add(btnLeftAction, Constraint.Constant(imgWidth + marginLeft), Constraint.Constant(marginTop));
+            relative.Children.Add(btnLeftAction, Constraint.Constant(imgMarginLeft + marginLeft), Constraint.Constant(marginTop));
             btnLeftAction.Clicked += (sender, e) => {
                 actionCallBack(ActionSheetViewRetunType.Left, this);
             };
@@ -76,7 +76,7 @@ namespace DORBEREL.Pages.SharePop
                 WidthRequest = btnActions.HeightRequest / 3,
                 BackgroundColor = Color.Transparent,
             };
-            relative.Children.Add(btnRightAction, Constraint.Constant(this.WidthRequest-imgWidth-marginLeft-btnRightAction.WidthRequest), Constraint.Constant(marginTop));
+            relative.Children.Add(btnRightAction, Constraint.Constant(this.WidthRequest-imgMarginLeft-marginLeft-btnRightAction.WidthRequest), Constraint.Constant(marginTop));
 
             btnRightAction.Clicked += (sender, e) =>
             {
@@ -88,11 +88,11 @@ namespace DORBEREL.Pages.SharePop
                 VerticalTextAlignment = TextAlignment.Center,
                 HorizontalTextAlignment = TextAlignment.Center,
                 WidthRequest = btnLeftAction.WidthRequest,
-                HeightRequest = imgMarginLeft,
+                HeightRequest = lblHeight,
                 BackgroundColor = Color.Transparent,
                 FontSize = 14,
             };
-            relative.Children.Add(lblLeft, Constraint.Constant(imgWidth + marginLeft), Constraint.Constant(marginTop + btnLeftAction.HeightRequest));
+            relative.Children.Add(lblLeft, Constraint.Constant(imgMarginLeft + marginLeft), Constraint.Constant(marginTop + btnLeftAction.HeightRequest));
 
             var lblRight = new Label
             {
@@ -100,11 +100,11 @@ namespace DORBEREL.Pages.SharePop
                 VerticalTextAlignment = TextAlignment.Center,
                 HorizontalTextAlignment = TextAlignment.Center,
                 WidthRequest = btnLeftAction.WidthRequest,
-                HeightRequest = imgMarginLeft,
+                HeightRequest = lblHeight,
                 BackgroundColor = Color.Transparent,
                 FontSize = 14,
             };
-            relative.Children.Add(lblRight, Constraint.Constant(this.WidthRequest - imgWidth-marginLeft-btnRightAction.WidthRequest), Constraint.Constant(marginTop + btnLeftAction.HeightRequest));
+            relative.Children.Add(lblRight, Constraint.Constant(this.WidthRequest - imgMarginLeft-marginLeft-btnRightAction.WidthRequest), Constraint.Constant(marginTop + btnLeftAction.HeightRequest));
         }
         public void ShowActivityView()
         {
