@@ -56,10 +56,10 @@ namespace DORBEREL.Droid.Services
 
         public void ShareToWeChatLinkContent(DORBEREL.Services.WXScene type, LinkContent content, System.Action<int, string> actionCallBack)
         {
-            WXEntryActivity.action = actionCallBack;
+            WXEntryActivity.actionShare = actionCallBack;
             if (!IsWXAppInstalled())
             {
-                WXEntryActivity.action(-5, "");
+                WXEntryActivity.actionShare(-5, "");
             }
             var webpage = new Com.Tencent.MM.Opensdk.Modelmsg.WXWebpageObject();
             webpage.WebpageUrl = content.webPageUrl;

@@ -19,7 +19,7 @@ namespace DORBEREL.Droid.wxapi
         private const int CommandSendMessageToWX = 2;
 
         public static Action<string> actionPay;
-        public static Action<int, string> action;
+        public static Action<int, string> actionShare;
         public static Action<string> actionLogin;
         public static IWXAPI wxApi;
 
@@ -62,11 +62,11 @@ namespace DORBEREL.Droid.wxapi
             {
                 if (resp.WXError == 0)
                 {
-                    action((int)resp.WXError, "分享成功");
+                    actionShare(resp.WXError, "分享成功");
                 }
                 else
                 {
-                    action((int)resp.WXError, "分享失败");
+                    actionShare(resp.WXError, "分享失败");
                 }
             }
 
