@@ -314,12 +314,12 @@ namespace DORBEREL
 
 
 
-        void GetWXUserInfo(string obj)
+        void GetWXUserInfo(string code)
         {
             JSCallBackBaseModel<WXUserInfoModel> model = new JSCallBackBaseModel<WXUserInfoModel>();
             model.JSCallType = JSAPPCallType.WeChatLogin;
 
-            string url = $"https://api.weixin.qq.com/sns/oauth2/access_token?appid=YOUR_WECHAT_APP_ID&secret=YOUR_WECHAT_APP_SECRET&code={ obj }&grant_type=authorization_code";
+            string url = $"https://api.weixin.qq.com/sns/oauth2/access_token?appid=YOUR_WECHAT_APP_ID&secret=YOUR_WECHAT_APP_SECRET&code={ code }&grant_type=authorization_code";
 
 
             try
@@ -364,8 +364,7 @@ namespace DORBEREL
             HttpRequest netWork = new HttpRequest();
             try
             {
-                var result = netWork.Get<WXUserInfoModel>(url);
-                return result;
+                return netWork.Get<WXUserInfoModel>(url);
             }
             catch (Exception ex)
             {
@@ -721,16 +720,16 @@ namespace DORBEREL
         }
 
 
-        async void ShaWeChatShare(LinkContent content1)
+        async void ShowWeChatShare(LinkContent shareContent)
         {
 
-            SharePopupPage share = new SharePopupPage("wx", "微信", "pyq", "朋友圈", (type, p2) => {
+            SharePopupPage share = new SharePopupPage("wx", "微信", "pyq", "朋友圈", (type, popup) => {
                 LinkContent content = new LinkContent();
-                content.title = content1.title;
-                content.description = content1.description;
-                content.webPageUrl = content1.webPageUrl;
+                content.title = shareContent.title;
+                content.description = shareContent.description;
+                content.webPageUrl = shareContent.webPageUrl;
                 content.bText = false;
-                content.img = content1.img;
+                content.img = shareContent.img;
 
                 WXScene wxType = WXScene.Session;
                 if (type == ActionSheetViewRetunType.Left)
@@ -1012,7 +1011,7 @@ namespace DORBEREL
                             {
                                 JSCallBaseModel<LinkContent> model = JsonConvert.DeserializeObject<JSCallBaseModel<LinkContent>>(obj);
                                 Device.BeginInvokeOnMainThread(() => {
-                                    ShaWeChatShare(model.Data);
+                                    ShowWeChatShare(model.Data);
                                 });
                             }
                             break;
