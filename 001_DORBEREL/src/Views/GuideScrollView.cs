@@ -69,12 +69,11 @@ namespace DORBEREL.Views
             btn.TextColor = Color.White;
             btn.BorderWidth = 1;
             btn.BorderColor = Color.White;
-            DefaultButton componentBtn = btn;
-            double componentX = this.WidthRequest * 2 + (this.WidthRequest - componentBtn.WidthRequest) / 2;
+            double componentX = this.WidthRequest * 2 + (this.WidthRequest - btn.WidthRequest) / 2;
             double componentY = this.HeightRequest - 170;
-            this.relative.Children.Add(componentBtn, Constraint.Constant(componentX), Constraint.Constant(componentY));
+            this.relative.Children.Add(btn, Constraint.Constant(componentX), Constraint.Constant(componentY));
 
-            componentBtn.Clicked += (sender, e) =>
+            btn.Clicked += (sender, e) =>
             {
                 Application.Current.MainPage = Config.DefaultConfig.page;
             };

@@ -39,7 +39,7 @@ namespace Framework.Controls
         {
             // All positions are fixed constants from the screen size at build time, so they are
             // not recomputed when the view is resized.
-            IDisplayService Pixel = (IDisplayService)(DependencyService.Get<IDisplayService>());
+            IDisplayService Pixel = DependencyService.Get<IDisplayService>();
             var WIDTH = Pixel.WidthRequestInInches(Pixel.ScreenWidthInches());
             var HEIGHT = Pixel.HeightRequestInInches(Pixel.ScreenHeightInches());
 
