@@ -7,17 +7,17 @@ namespace DORBEREL.Droid.Renderer
 {
     public class GuideScrollViewRenderer : ScrollViewRenderer
     {
-        GuideScrollView scro;
+        GuideScrollView guideScrollView;
         protected override void OnElementChanged(VisualElementChangedEventArgs e)
         {
             base.OnElementChanged(e);
-            scro = e.NewElement as GuideScrollView;
+            guideScrollView = e.NewElement as GuideScrollView;
         }
 
         public override bool OnTouchEvent(MotionEvent ev)
         {
             Console.WriteLine("停止拖动" + ev.GetX());
-            if (ev.Action.ToString() == "Up")
+            if (ev.Action == MotionEventActions.Up)
             {
                 SmoothScrollTo(100, 0);
                 //停止拖动
