@@ -146,8 +146,8 @@ namespace DORBEREL
 			{
 				if (currVersion < getVersion)
 				{
-					string appVersion = "NeedUpateVersion";
-					string localVersion = DependencyService.Get<IStorageService>().Get<string>(appVersion);
+					string key = "NeedUpateVersion";
+					string localVersion = DependencyService.Get<IStorageService>().Get<string>(key);
 
 					// The stored value is the last server version already prompted for. For that
 					// same version only a forced update prompts again, so an optional prompt
@@ -184,7 +184,7 @@ namespace DORBEREL
 					}
 					// Saved after the alert is dismissed, so a prompt that never closes does not
 					// mark the version as seen.
-					DependencyService.Get<IStorageService>().Save(appVersion, model.Version);
+					DependencyService.Get<IStorageService>().Save(key, model.Version);
 				}
 				isExcute = false;
 			});
@@ -222,10 +222,10 @@ namespace DORBEREL
 		{
 			try
 			{
-				string error = "Error_APP";
-				if (DependencyService.Get<IStorageService>().Contains(error))
+				string key = "Error_APP";
+				if (DependencyService.Get<IStorageService>().Contains(key))
 				{
-					var model = JsonConvert.DeserializeObject<UpLoadErrorModel>(DependencyService.Get<IStorageService>().Get<string>(error));
+					var model = JsonConvert.DeserializeObject<UpLoadErrorModel>(DependencyService.Get<IStorageService>().Get<string>(key));
 					var md = new ModelBase<UpLoadErrorModel>();
 					md.Data = model;
 					if (Device.RuntimePlatform == Device.Android)
@@ -239,7 +239,7 @@ namespace DORBEREL
 						// on a later call.
 						if (result.Code == 0)
 						{
-							DependencyService.Get<IStorageService>().Remove(error);
+							DependencyService.Get<IStorageService>().Remove(key);
 						}
 					}, (obj) =>
 					{
