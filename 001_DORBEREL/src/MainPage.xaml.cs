@@ -490,7 +490,7 @@ namespace DORBEREL
                             string fileName = "dorberel.apk";
                             AppUpdateManager.DownLoadAndroidAPK(model.AndroidDownUrl, fileName, (percent) => {
                                 Device.BeginInvokeOnMainThread(() => {
-                                    DependencyService.Get<IProgressHUD>().show("下载进度 " + percent + "%", (float)((int)percent));
+                                    DependencyService.Get<IProgressHUD>().show("下载进度 " + percent + "%", (int)percent);
                                     if (percent == 100)
                                     {
                                         DependencyService.Get<IProgressHUD>().dismiss();
